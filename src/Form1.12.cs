@@ -203,7 +203,7 @@ namespace telviza
             pom = Strings.InStr(1, retezec, " ", CompareMethod.Text);
             while (pom != 0) {
                 prvek.Text = Strings.Mid(retezec, 1, pom);
-                if (prvek.Width >= maxSirka) {
+                if (prvek.PreferredWidth >= maxSirka) {
                     radek++;
                     retezec = Strings.Mid(retezec, posledniMezera + 1);
                     pom = 0;
@@ -212,7 +212,7 @@ namespace telviza
                 pom = Strings.InStr(pom + 1, retezec, " ", CompareMethod.Text);
             }
             prvek.Text = retezec;
-            if (prvek.Width >= maxSirka) {
+            if (prvek.PreferredWidth >= maxSirka) {
                 radek++;
             }
             return radek;

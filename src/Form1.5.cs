@@ -1,7 +1,3 @@
-using Autodesk.AutoCAD.ApplicationServices;
-using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.Runtime;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 

@@ -1,0 +1,96 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.Net;
+using System.Text;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace telviza.Tests
+{
+    // Společné kroky testů: data programu v pracovní složce, adresa aktualizací, čekání na okno.
+    static class Pomocnik
+    {
+        // web s aktualizacemi: na tomto portu běží jen v testu, který si ho spustí (TestovaciWeb)
+        public const string adresaWebu = "http://127.0.0.1:18766/";
+
+        static Pomocnik()
+        {
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            // nastavení se čte jednou za běh: adresa se zapíše dřív, než ho program poprvé čte
+            Configuration nastaveni = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            nastaveni.AppSettings.Settings.Remove("adresaAktualizaci");
+            nastaveni.AppSettings.Settings.Add("adresaAktualizaci", adresaWebu + "verze.txt");
+            nastaveni.Save();
+            ConfigurationManager.RefreshSection("appSettings");
+        }
+
+        public static void cekej(Func<bool> podminka, int sekund = 20)
+        {
+            Stopwatch hodiny = Stopwatch.StartNew();
+            while (!podminka())
+            {
+                Assert.True(hodiny.Elapsed.TotalSeconds < sekund, "okno nedošlo do očekávaného stavu");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        // spustí program jako uživatel: úvodní obrazovka, kontrola aktualizací, úvod
+        public static Form1 spust()
+        {
+            Form1 okno = new Form1();
+            okno.Show();
+            return okno;
+        }
+
+        public static Form1 spustDoUvodu()
+        {
+            Form1 okno = spust();
+            cekej(() => Module1.tiskFormulare == "uvod");
+            return okno;
+        }
+
+        public static void klikni(LinkLabel odkaz, int cislo = 0)
+        {
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(odkaz, new object[] { new LinkLabelLinkClickedEventArgs(odkaz.Links[cislo]) });
+        }
+    }
+
+    // místní web s aktualizacemi: seznam verzí, soubory dle jména
+    sealed class TestovaciWeb : IDisposable
+    {
+        private readonly HttpListener web = new HttpListener();
+
+        public TestovaciWeb(string seznam)
+        {
+            web.Prefixes.Add(Pomocnik.adresaWebu);
+            web.Start();
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext pozadavek = web.GetContext();
+                        string jmeno = pozadavek.Request.Url.AbsolutePath.TrimStart('/');
+                        byte[] obsah = Encoding.UTF8.GetBytes(jmeno == "verze.txt" ? seznam : "obsah " + jmeno);
+                        pozadavek.Response.OutputStream.Write(obsah, 0, obsah.Length);
+                        pozadavek.Response.Close();
+                    }
+                }
+                catch (Exception) { }
+            });
+        }
+
+        public void Dispose()
+        {
+            web.Close();
+        }
+    }
+}
