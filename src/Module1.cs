@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 
 namespace telviza
 {
@@ -39,12 +44,90 @@ internal sealed class Module1 {
     public static BorderStyle ladeniBorderStyle = BorderStyle.None;
     public static Color ladeniBackColor = Color.Transparent;
 
+    public static string otazkyFile = "otazky.txt";
+    private static Random nahoda = new Random();
+
+    /// <summary>
+    /// Reads the question bank (UTF-8, one bracketed tag per line: [Tema]title, then per question
+    /// [Otazka], [A], [B], [C], [Spravna]a|b|c, [Obrazek]name without ".jpg" or empty). Per set:
+    /// otazkyTemat[set] the title, odpovedi[set][q] the question, r2[set][q] its answers a, b, c,
+    /// spravne[set][q] the right letter, avd3[set][q] the picture.
+    /// </summary>
     public static void nacteni_otazek(ref string[] otazkyTemat, ref string[][] odpovedi, ref string[][][] r1, ref string[][][] r2, ref string[][] spravne, ref string[][] avd3) {
-        throw new NotImplementedException();
+        List<string> temata = new List<string>();
+        List<List<string>> otazky = new List<List<string>>(), obrazky = new List<List<string>>(), pismena = new List<List<string>>();
+        List<List<string[]>> moznosti = new List<List<string[]>>();
+        int sada = -1, otazka = -1;
+        foreach (string radek in File.ReadAllLines(otazkyFile, Encoding.UTF8)) {
+            int rBrace = Strings.InStr(radek, "]");
+            if (Strings.Left(radek, 1) != "[" || rBrace == 0) continue;
+            string znacka = Strings.Mid(radek, 2, rBrace - 2);
+            string hodnota = Strings.Mid(radek, rBrace + 1);
+            switch (znacka) {
+                case "Tema":
+                    temata.Add(hodnota);
+                    otazky.Add(new List<string>());
+                    moznosti.Add(new List<string[]>());
+                    pismena.Add(new List<string>());
+                    obrazky.Add(new List<string>());
+                    sada++;
+                    break;
+                case "Otazka":
+                    otazky[sada].Add(hodnota);
+                    moznosti[sada].Add(new string[3]);
+                    pismena[sada].Add("");
+                    obrazky[sada].Add("");
+                    otazka = otazky[sada].Count - 1;
+                    break;
+                case "A":
+                case "B":
+                case "C":
+                    moznosti[sada][otazka][Strings.Asc(znacka) - Strings.Asc("A")] = hodnota;
+                    break;
+                case "Spravna":
+                    pismena[sada][otazka] = hodnota;
+                    break;
+                case "Obrazek":
+                    obrazky[sada][otazka] = hodnota;
+                    break;
+            }
+        }
+        otazkyTemat = temata.ToArray();
+        odpovedi = otazky.Select(o => o.ToArray()).ToArray();
+        r2 = moznosti.Select(o => o.ToArray()).ToArray();
+        spravne = pismena.Select(o => o.ToArray()).ToArray();
+        avd3 = obrazky.Select(o => o.ToArray()).ToArray();
     }
 
+    /// <summary>
+    /// Draws the 25 questions of a test: spread over all sets as evenly as their sizes allow, the
+    /// questions of a set drawn at random without repeats; vyber[set] holds indices into
+    /// odpovedi[set].
+    /// </summary>
     public static void nahodny_vyber_otazek(ref int[][] vyber, string[] otazkyTemat, string[][] odpovedi) {
-        throw new NotImplementedException();
+        int[] pocet = new int[odpovedi.Length];
+        int tema, i;
+        for (i = 0; i < 25; i++) {
+            // dalsi otazka pripadne nahodnemu z temat, ktera jich maji zatim nejmene
+            List<int> kandidati = new List<int>();
+            for (tema = 0; tema < odpovedi.Length; tema++) {
+                if (pocet[tema] >= odpovedi[tema].Length) continue;
+                if (kandidati.Count > 0 && pocet[tema] < pocet[kandidati[0]]) kandidati.Clear();
+                if (kandidati.Count == 0 || pocet[tema] == pocet[kandidati[0]]) kandidati.Add(tema);
+            }
+            pocet[kandidati[nahoda.Next(kandidati.Count)]]++;
+        }
+        vyber = new int[odpovedi.Length][];
+        for (tema = 0; tema < odpovedi.Length; tema++) {
+            int[] poradi = Enumerable.Range(0, odpovedi[tema].Length).ToArray();
+            for (i = 0; i < pocet[tema]; i++) {
+                int j = nahoda.Next(i, poradi.Length);
+                int pom = poradi[i];
+                poradi[i] = poradi[j];
+                poradi[j] = pom;
+            }
+            vyber[tema] = poradi.Take(pocet[tema]).ToArray();
+        }
     }
 
     public static string[] testpdf;
