@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Diagnostics;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Reflection;
@@ -53,6 +54,11 @@ namespace telviza.Tests
             Form1 okno = spust();
             cekej(() => Module1.tiskFormulare == "uvod");
             return okno;
+        }
+
+        public static T prvek<T>(Form1 okno, string jmeno) where T : Control
+        {
+            return (T)okno.Controls.Find(jmeno, true).Single();
         }
 
         public static void klikni(LinkLabel odkaz, int cislo = 0)
