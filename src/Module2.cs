@@ -29,6 +29,12 @@ internal sealed class Module2 {
 
             System.Windows.Forms.PrintPreviewDialog dlg = new System.Windows.Forms.PrintPreviewDialog();
             dlg.Document = pd;
+            // Mono's preview dialog leaves its print button (Tag 0) empty: the button prints the document here
+            foreach (System.Windows.Forms.Control c in dlg.Controls) {
+                if (c is System.Windows.Forms.ToolBar) {
+                    ((System.Windows.Forms.ToolBar)c).ButtonClick += (s, a) => { if (Equals(a.Button.Tag, 0)) { pd.PrintController = new System.Drawing.Printing.StandardPrintController(); pd.Print(); } };
+                }
+            }
             dlg.ShowDialog();
         } catch (Exception e) {
             System.Windows.Forms.MessageBox.Show("Při tisku došlo k následující chybě: " + e.Message);
