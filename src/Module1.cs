@@ -27,7 +27,7 @@ internal sealed class Module1 {
     public static int spravnychOdpovedi;
     public static int posledniWidth;
     public static int posledniHeight;
-    public static int vyskaRadek = 20;
+    public static int vyskaRadek = 16;
     public static int okrajL = 8;
     public static int okrajP = 8;
     public static int sirkaLabel_1 = 32;
@@ -37,7 +37,7 @@ internal sealed class Module1 {
 
     // pismo
     public static string fontFamilyName = "Microsoft Sans Serif";
-    public static float fontEmSize = 10;
+    public static float fontEmSize = 9;
     public static GraphicsUnit fontUnit = GraphicsUnit.Point;
 
     // ladeni: okraje a pozadi prvku

@@ -61,6 +61,37 @@ namespace telviza.Tests
             return (T)okno.Controls.Find(jmeno, true).Single();
         }
 
+        // provede akci a zavře první okno, které se během ní otevře a vyhoví podmínce (modální dialog);
+        // před zavřením s ním udělá, co je třeba; vrátí ho, nebo null, když se žádné neotevřelo
+        public static Form zavriDialog(Action akce, Func<Form, bool> hledane, Action<Form> predZavrenim = null)
+        {
+            Form nalezeno = null;
+            using (System.Windows.Forms.Timer casovac = new System.Windows.Forms.Timer())
+            {
+                casovac.Interval = 100;
+                casovac.Tick += (s, e) =>
+                {
+                    Form okno = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && hledane(f));
+                    if (okno == null) return;
+                    casovac.Stop();
+                    nalezeno = okno;
+                    if (predZavrenim != null) predZavrenim(okno);
+                    okno.Close();
+                };
+                casovac.Start();
+                akce();
+            }
+            return nalezeno;
+        }
+
+        // text okna MessageBox (pod Mono jeho formulář MessageBoxForm)
+        public static string zprava(Action akce)
+        {
+            Form okno = zavriDialog(akce, f => f.GetType().Name == "MessageBoxForm");
+            Assert.NotNull(okno);
+            return (string)okno.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(okno);
+        }
+
         public static void klikni(LinkLabel odkaz, int cislo = 0)
         {
             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)

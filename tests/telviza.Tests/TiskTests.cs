@@ -1,0 +1,128 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace telviza.Tests
+{
+    public class TiskTests
+    {
+        static RadioButton volba(Form1 okno, int otazka, int pismeno)
+        {
+            return Pomocnik.prvek<RadioButton>(okno, "RadioButton" + (3 * otazka + pismeno + 1));
+        }
+
+        // úseky souboru pro tisk po prvcích: [Control BEGIN] ... [Control END]
+        static string[] prvkyTisku()
+        {
+            return File.ReadAllText(Module1.tiskFile).Split(new[] { "[Control BEGIN]" }, StringSplitOptions.None);
+        }
+
+        // stránky, které Module2 nakreslí pro dokument náhledu
+        static Bitmap[] strankyNahledu(Form nahled)
+        {
+            PrintDocument dokument = ((PrintPreviewDialog)nahled).Document;
+            PreviewPrintController nahravac = new PreviewPrintController();
+            dokument.PrintController = nahravac;
+            dokument.Print();
+            return nahravac.GetPreviewPageInfo().Select(p => new Bitmap(p.Image)).ToArray();
+        }
+
+        static Bitmap[] protokol(Form6 udaje, string prijmeni)
+        {
+            Bitmap[] stranky = null;
+            udaje.TextBox[7].Text = prijmeni;
+            Assert.NotNull(Pomocnik.zavriDialog(() => udaje.Button1.PerformClick(), f => f is PrintPreviewDialog, f => stranky = strankyNahledu(f)));
+            return stranky;
+        }
+
+        static bool stejne(Bitmap a, Bitmap b)
+        {
+            for (int x = 0; x < a.Width; x += 2)
+                for (int y = 0; y < a.Height; y += 2)
+                    if (a.GetPixel(x, y) != b.GetPixel(x, y)) return false;
+            return true;
+        }
+
+        [Fact]
+        public void Tisk_testu_zapise_bloky_se_zaskrtnutou_odpovedi_a_otevre_nahled()
+        {
+            using (Form1 okno = Pomocnik.spustDoUvodu())
+            {
+                okno.MenuItem9.PerformClick();
+                volba(okno, 0, 1).PerformClick();
+
+                Form nahled = Pomocnik.zavriDialog(() => okno.extra_Button7.PerformClick(), f => f is PrintPreviewDialog);
+                Assert.NotNull(nahled);
+                Assert.Equal(25, File.ReadAllLines(Module1.tiskFile).Count(r => r == "[Blok BEGIN]"));
+                string[] prvky = prvkyTisku();
+                Assert.Contains("[Checked]True", prvky.Single(p => p.Contains("[Name]RadioButton2\r\n")));
+                Assert.Contains("[Checked]False", prvky.Single(p => p.Contains("[Name]RadioButton1\r\n")));
+                Assert.Contains(prvky, p => p.Contains("[Name]Label1\r\n") && p.Contains("[Text]1."));
+            }
+        }
+
+        [Fact]
+        public void Protokol_vytiskne_poradatele_uchazece_a_vyhodnoceny_test_na_dalsi_stranu()
+        {
+            using (Form1 okno = Pomocnik.spustDoUvodu())
+            {
+                okno.MenuItem9.PerformClick();
+                volba(okno, 0, 1).PerformClick();
+                okno.MenuItem10.PerformClick();
+                Application.OpenForms.OfType<Form5>().Last().Close();
+
+                okno.MenuItem14.PerformClick();
+                Form6 udaje = Application.OpenForms.OfType<Form6>().Last();
+                string[] hodnoty = { "MO Vzorov", "Rybni 1", "Vzorov", "12345", "00123456", "Ing.", "Jan", "Novak", "1.2.2000", "Vzorov", "Rybni 2, Vzorov", "Vzorov" };
+                for (int i = 0; i < 12; i++) udaje.TextBox[i].Text = hodnoty[i];
+
+                Bitmap[] sJmenem = protokol(udaje, "Novak");
+                Assert.Equal("pom", Module1.tiskFormulare);
+                Assert.Equal(hodnoty, File.ReadAllLines(Module1.tiskFormulareFile));
+                Bitmap[] bezJmena = protokol(udaje, "");
+                Assert.True(sJmenem.Length >= 2, "protokol s testem má " + sJmenem.Length + " stran");
+                Assert.False(stejne(sJmenem[0], bezJmena[0]));
+                Assert.True(stejne(sJmenem[1], bezJmena[1]));
+                udaje.Close();
+            }
+        }
+
+        static void tiskBezTiskarny()
+        {
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            using (Form1 okno = new Form1())
+            {
+                Module1.tiskFormulare = "uvod";
+                AppDomain.CurrentDomain.SetData("zprava", Pomocnik.zprava(() => okno.MenuItem7.PerformClick()));
+            }
+        }
+
+        [Fact]
+        public void Tisk_bez_tiskarny_ohlasi_zpravu_programu()
+        {
+            // tiskárny se čtou jednou za doménu a vlákno: bez tiskárny běží jen tato nová doména
+            string server = Environment.GetEnvironmentVariable("CUPS_SERVER");
+            AppDomain domena = AppDomain.CreateDomain("bezTiskarny", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                Environment.SetEnvironmentVariable("CUPS_SERVER", "/neexistuje/cups.sock");
+                Thread vlakno = new Thread(() => domena.DoCallBack(tiskBezTiskarny));
+                vlakno.SetApartmentState(ApartmentState.STA);
+                vlakno.Start();
+                vlakno.Join();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CUPS_SERVER", server);
+            }
+            Assert.Equal("Neni k dispozici zadna tiskarna !", domena.GetData("zprava"));
+            AppDomain.Unload(domena);
+        }
+    }
+}
