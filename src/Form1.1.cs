@@ -292,6 +292,7 @@ namespace telviza
             Text = "Test rybářských znalostí";
             Size = new Size(700, 740);
             StartPosition = FormStartPosition.CenterScreen;
+            AutoScroll = true;
             pripojUdalosti(this, "Form1");
             ResumeLayout(false);
         }

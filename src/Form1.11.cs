@@ -460,7 +460,8 @@ namespace telviza
 			for (i = 0; i <= loopTo1; i++)
 			{
 				linklen = 7 + Strings.Len(checked(i + 1).ToString());
-				lnk.Links.Add(linkstart, linklen, checked(i + 1));
+				// the link takes its line break too: Mono measures each text piece as a GDI+ range (at most 32)
+				lnk.Links.Add(linkstart, linklen + 2, checked(i + 1));
 				linkstart = checked(linkstart + (2 + linklen));
 			}
 

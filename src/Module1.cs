@@ -130,10 +130,21 @@ internal sealed class Module1 {
         }
     }
 
-    public static string[] testpdf;
+    // pdf soubory s testy ve slozce pdf
+    public static string[] testpdf = { "test01.pdf", "test02.pdf", "test03.pdf", "test04.pdf", "test05.pdf", "test06.pdf", "test07.pdf",
+        "test08.pdf", "test09.pdf", "test10.pdf", "test11.pdf", "test12.pdf", "test13.pdf", "test14.pdf", "test15.pdf", "test16.pdf",
+        "test17.pdf", "test18.pdf", "test19.pdf", "test20.pdf" };
 
+    /// <summary>
+    /// Opens the file with the command registered for .pdf files ("%1" replaced by the path).
+    /// </summary>
     public static void pdf(string soubor, int styl) {
-        throw new NotImplementedException();
+        string prikaz = Reg.pdf();
+        if (prikaz == "") {
+            MessageBox.Show("Není nainstalován program pro zobrazení souborů pdf.");
+            return;
+        }
+        Interaction.Shell(prikaz.Replace("%1", soubor), (AppWinStyle)styl, false, -1);
     }
 }
 }

@@ -17,6 +17,7 @@ fi
 cd src/bin/Debug/net48
 sed -i "s#key=\"adresaAktualizaci\" value=\"[^\"]*\"#key=\"adresaAktualizaci\" value=\"http://127.0.0.1:$port/verze.txt\"#" telviza.exe.config
 export MONO_REGISTRY_PATH="$koren/stubs/registr"
+export PATH="$koren/stubs:$PATH"
 if [ -z "$DISPLAY" ]; then
   Xvfb :42 -screen 0 1024x800x24 >/dev/null 2>&1 &
   export DISPLAY=:42

@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -90,6 +91,43 @@ namespace telviza.Tests
             Form okno = zavriDialog(akce, f => f.GetType().Name == "MessageBoxForm");
             Assert.NotNull(okno);
             return (string)okno.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(okno);
+        }
+
+        // spustí akci v nové doméně (na novém vlákně) s jinou hodnotou proměnné prostředí: tiskárny
+        // i registr se čtou jednou za doménu; vrátí, co akce uložila jako "zprava"
+        public static object vNoveDomene(string promenna, string hodnota, CrossAppDomainDelegate akce)
+        {
+            string puvodni = Environment.GetEnvironmentVariable(promenna);
+            AppDomain domena = AppDomain.CreateDomain("test", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                Environment.SetEnvironmentVariable(promenna, hodnota);
+                Thread vlakno = new Thread(() => domena.DoCallBack(akce));
+                vlakno.SetApartmentState(ApartmentState.STA);
+                vlakno.Start();
+                vlakno.Join();
+                return domena.GetData("zprava");
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(promenna, puvodni);
+                AppDomain.Unload(domena);
+            }
+        }
+
+        // registr s příkazy, které si zapíší, co měly otevřít (registr/zaznam.sh); čte se při prvním
+        // přístupu k registru v doméně
+        public static void registrSeZaznamem()
+        {
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "registr"));
+            File.Delete("zaznam.txt");
+        }
+
+        // řádky, které si zapsal příkaz z registru (registr/zaznam.sh), když jich je aspoň pocet
+        public static string[] zaznam(int pocet)
+        {
+            cekej(() => File.Exists("zaznam.txt") && File.ReadAllLines("zaznam.txt").Length >= pocet);
+            return File.ReadAllLines("zaznam.txt");
         }
 
         public static void klikni(LinkLabel odkaz, int cislo = 0)

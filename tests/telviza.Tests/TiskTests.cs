@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -106,23 +105,7 @@ namespace telviza.Tests
         [Fact]
         public void Tisk_bez_tiskarny_ohlasi_zpravu_programu()
         {
-            // tiskárny se čtou jednou za doménu a vlákno: bez tiskárny běží jen tato nová doména
-            string server = Environment.GetEnvironmentVariable("CUPS_SERVER");
-            AppDomain domena = AppDomain.CreateDomain("bezTiskarny", null, AppDomain.CurrentDomain.SetupInformation);
-            try
-            {
-                Environment.SetEnvironmentVariable("CUPS_SERVER", "/neexistuje/cups.sock");
-                Thread vlakno = new Thread(() => domena.DoCallBack(tiskBezTiskarny));
-                vlakno.SetApartmentState(ApartmentState.STA);
-                vlakno.Start();
-                vlakno.Join();
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("CUPS_SERVER", server);
-            }
-            Assert.Equal("Neni k dispozici zadna tiskarna !", domena.GetData("zprava"));
-            AppDomain.Unload(domena);
+            Assert.Equal("Neni k dispozici zadna tiskarna !", Pomocnik.vNoveDomene("CUPS_SERVER", "/neexistuje/cups.sock", tiskBezTiskarny));
         }
     }
 }
