@@ -8,9 +8,14 @@ namespace telviza.Tests
 {
     public class OtazkyTests
     {
-        static RadioButton volba(Form1 okno, int otazka, int pismeno)
+        string[] temata;
+        string[][] odpovedi, spravne, obrazky;
+        string[][][] r2;
+
+        void nactiBanku()
         {
-            return Pomocnik.prvek<RadioButton>(okno, "RadioButton" + (3 * otazka + pismeno + 1));
+            string[][][] r1 = null;
+            Module1.nacteni_otazek(ref temata, ref odpovedi, ref r1, ref r2, ref spravne, ref obrazky);
         }
 
         static Label textVolby(Form1 okno, int otazka, int pismeno)
@@ -28,16 +33,15 @@ namespace telviza.Tests
         {
             for (int q = 0; q < 25; q++)
             {
-                int spravna = "abc".IndexOf((string)volba(okno, q, 0).Tag);
-                volba(okno, q, q < spravnych ? spravna : (spravna + 1) % 3).PerformClick();
+                int spravna = "abc".IndexOf((string)Pomocnik.volba(okno, q, 0).Tag);
+                Pomocnik.volba(okno, q, q < spravnych ? spravna : (spravna + 1) % 3).PerformClick();
             }
         }
 
         [Fact]
         public void Tema_ukaze_vsechny_otazky_a_oznaci_spravnou_i_spatnou_odpoved()
         {
-            string[] temata = null; string[][] odpovedi = null, spravne = null, obrazky = null; string[][][] r1 = null, r2 = null;
-            Module1.nacteni_otazek(ref temata, ref odpovedi, ref r1, ref r2, ref spravne, ref obrazky);
+            nactiBanku();
             using (Form1 okno = Pomocnik.spustDoUvodu())
             {
                 okno.MenuItem6.PerformClick();
@@ -49,10 +53,10 @@ namespace telviza.Tests
                 Assert.Equal(odpovedi[0], otazkyNaObrazovce(okno));
                 Assert.Equal(r2[0][1][2], textVolby(okno, 1, 2).Text);
 
-                int spravna = "abc".IndexOf((string)volba(okno, 0, 0).Tag);
-                volba(okno, 0, spravna).PerformClick();
+                int spravna = "abc".IndexOf((string)Pomocnik.volba(okno, 0, 0).Tag);
+                Pomocnik.volba(okno, 0, spravna).PerformClick();
                 Assert.Equal("dobre.gif", okno.PictureBox1.Tag);
-                volba(okno, 0, (spravna + 1) % 3).PerformClick();
+                Pomocnik.volba(okno, 0, (spravna + 1) % 3).PerformClick();
                 Assert.Equal("spatne.gif", okno.PictureBox1.Tag);
                 Assert.True(okno.PictureBox1.Visible);
             }
@@ -61,8 +65,7 @@ namespace telviza.Tests
         [Fact]
         public void Novy_test_ukaze_25_ruznych_otazek_ze_vsech_temat_a_pokazde_jine()
         {
-            string[] temata = null; string[][] odpovedi = null, spravne = null, obrazky = null; string[][][] r1 = null, r2 = null;
-            Module1.nacteni_otazek(ref temata, ref odpovedi, ref r1, ref r2, ref spravne, ref obrazky);
+            nactiBanku();
             using (Form1 okno = Pomocnik.spustDoUvodu())
             {
                 okno.extra_Button4.PerformClick();
@@ -92,12 +95,12 @@ namespace telviza.Tests
                 Assert.Equal("Prospěl", vysledek.Label2.Text);
                 vysledek.Close();
 
-                int spravna = "abc".IndexOf((string)volba(okno, 24, 0).Tag);
+                int spravna = "abc".IndexOf((string)Pomocnik.volba(okno, 24, 0).Tag);
                 Label spatne = textVolby(okno, 24, (spravna + 1) % 3);
                 Assert.True(textVolby(okno, 24, spravna).Font.Underline);
                 Assert.True(spatne.Font.Strikeout);
                 Assert.Equal(Color.Red, spatne.ForeColor);
-                Assert.False(volba(okno, 24, 0).Enabled);
+                Assert.False(Pomocnik.volba(okno, 24, 0).Enabled);
                 Assert.True(okno.PictureBox49.Visible);
                 Assert.Equal("spatne.gif", okno.PictureBox49.Tag);
                 Assert.True(okno.MenuItem11.Enabled);
@@ -122,8 +125,8 @@ namespace telviza.Tests
                     Assert.False(Pomocnik.prvek<PictureBox>(okno, "PictureBox" + (2 * q + 1)).Visible);
                     for (int p = 0; p < 3; p++)
                     {
-                        Assert.False(volba(okno, q, p).Checked);
-                        Assert.True(volba(okno, q, p).Enabled);
+                        Assert.False(Pomocnik.volba(okno, q, p).Checked);
+                        Assert.True(Pomocnik.volba(okno, q, p).Enabled);
                         Assert.Equal(FontStyle.Regular, textVolby(okno, q, p).Font.Style);
                         Assert.Equal(Color.Black, textVolby(okno, q, p).ForeColor);
                     }
@@ -157,8 +160,7 @@ namespace telviza.Tests
         [Fact]
         public void Banka_otazek_se_nacte_po_sadach()
         {
-            string[] temata = null; string[][] odpovedi = null, spravne = null, obrazky = null; string[][][] r1 = null, r2 = null;
-            Module1.nacteni_otazek(ref temata, ref odpovedi, ref r1, ref r2, ref spravne, ref obrazky);
+            nactiBanku();
             Assert.Equal(6, temata.Length);
             Assert.Equal("Stanovy VSP", temata[5]);
             Assert.Equal(10, odpovedi[0].Length);

@@ -62,6 +62,12 @@ namespace telviza.Tests
             return (T)okno.Controls.Find(jmeno, true).Single();
         }
 
+        // přepínač odpovědi (0 = a, 1 = b, 2 = c) otázky s pořadím otazka od nuly
+        public static RadioButton volba(Form1 okno, int otazka, int pismeno)
+        {
+            return prvek<RadioButton>(okno, "RadioButton" + (3 * otazka + pismeno + 1));
+        }
+
         // provede akci a zavře první okno, které se během ní otevře a vyhoví podmínce (modální dialog);
         // před zavřením s ním udělá, co je třeba; vrátí ho, nebo null, když se žádné neotevřelo
         public static Form zavriDialog(Action akce, Func<Form, bool> hledane, Action<Form> predZavrenim = null)

@@ -25,6 +25,9 @@ namespace telviza.Tests
                 LinkLabel odstavec = okno.extra_LinkLabel8;
                 Assert.True(odstavec.Height >= 8 * Module1.vyskaRadek, "text úvodu je useknutý: " + odstavec.Height);
                 Assert.Equal(147 + okno.extra_Panel1.Height, Module1.zapatiMinY);
+
+                okno.MenuItem20.PerformClick();
+                Assert.True(okno.IsDisposed);
             }
         }
 

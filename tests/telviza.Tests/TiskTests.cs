@@ -11,11 +11,6 @@ namespace telviza.Tests
 {
     public class TiskTests
     {
-        static RadioButton volba(Form1 okno, int otazka, int pismeno)
-        {
-            return Pomocnik.prvek<RadioButton>(okno, "RadioButton" + (3 * otazka + pismeno + 1));
-        }
-
         // úseky souboru pro tisk po prvcích: [Control BEGIN] ... [Control END]
         static string[] prvkyTisku()
         {
@@ -54,7 +49,7 @@ namespace telviza.Tests
             using (Form1 okno = Pomocnik.spustDoUvodu())
             {
                 okno.MenuItem9.PerformClick();
-                volba(okno, 0, 1).PerformClick();
+                Pomocnik.volba(okno, 0, 1).PerformClick();
 
                 Form nahled = Pomocnik.zavriDialog(() => okno.extra_Button7.PerformClick(), f => f is PrintPreviewDialog);
                 Assert.NotNull(nahled);
@@ -72,7 +67,7 @@ namespace telviza.Tests
             using (Form1 okno = Pomocnik.spustDoUvodu())
             {
                 okno.MenuItem9.PerformClick();
-                volba(okno, 0, 1).PerformClick();
+                Pomocnik.volba(okno, 0, 1).PerformClick();
                 okno.MenuItem10.PerformClick();
                 Application.OpenForms.OfType<Form5>().Last().Close();
 
