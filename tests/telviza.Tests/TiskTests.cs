@@ -27,6 +27,14 @@ namespace telviza.Tests
             return nahravac.GetPreviewPageInfo().Select(p => new Bitmap(p.Image)).ToArray();
         }
 
+        // tlačítko tisku v náhledu (pod Mono ToolBar, tlačítko s Tag 0)
+        static void tiskniZNahledu(Form nahled)
+        {
+            ToolBar lista = nahled.Controls.OfType<ToolBar>().Single();
+            ToolBarButton tisk = lista.Buttons.Cast<ToolBarButton>().Single(b => Equals(b.Tag, 0));
+            typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, new object[] { new ToolBarButtonClickEventArgs(tisk) });
+        }
+
         static Bitmap[] protokol(Form6 udaje, string prijmeni)
         {
             Bitmap[] stranky = null;
@@ -51,8 +59,12 @@ namespace telviza.Tests
                 okno.MenuItem9.PerformClick();
                 Pomocnik.volba(okno, 0, 1).PerformClick();
 
-                Form nahled = Pomocnik.zavriDialog(() => okno.extra_Button7.PerformClick(), f => f is PrintPreviewDialog);
+                // tlačítko tisku v náhledu pošle dokument tiskárně: cups-pdf ho uloží do ~/PDF
+                string slozka = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+                DateTime od = DateTime.Now.AddSeconds(-1);
+                Form nahled = Pomocnik.zavriDialog(() => okno.extra_Button7.PerformClick(), f => f is PrintPreviewDialog, tiskniZNahledu);
                 Assert.NotNull(nahled);
+                Pomocnik.cekej(() => Directory.Exists(slozka) && new DirectoryInfo(slozka).GetFiles("*.pdf").Any(f => f.LastWriteTime >= od), 60);
                 Assert.Equal(25, File.ReadAllLines(Module1.tiskFile).Count(r => r == "[Blok BEGIN]"));
                 string[] prvky = prvkyTisku();
                 Assert.Contains("[Checked]True", prvky.Single(p => p.Contains("[Name]RadioButton2\r\n")));
