@@ -239,6 +239,11 @@ namespace telviza
 		private void extra_LinkLabel11_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			string oznamovadlo = Reg.mailto();
+			if (oznamovadlo == "")
+			{
+				MessageBox.Show("Není nainstalován poštovní program.");
+				return;
+			}
 			oznamovadlo = oznamovadlo.Replace("%1", "mailto:kontakt@mail.example");
 			int ret = Interaction.Shell(oznamovadlo, AppWinStyle.NormalFocus, false, -1);
 		}

@@ -16,17 +16,20 @@ namespace telviza
             // The default value of the .pdf key names the file class whose open command is read
             // next.
             typ = (string)klic.GetValue("");
+            if ((typ == null)) { return ""; }
             // Class type
             klic = Registry.ClassesRoot.OpenSubKey(typ);
-            klic = klic.OpenSubKey("shell").OpenSubKey("open").OpenSubKey("command");
-            return (string)klic.GetValue("");
+            klic = klic?.OpenSubKey("shell")?.OpenSubKey("open")?.OpenSubKey("command");
+            if ((klic == null)) { return ""; }
+            return (string)klic.GetValue("", "");
         }
         public static string mailto()
         {
             RegistryKey klic;
             klic = Registry.ClassesRoot.OpenSubKey("mailto");
-            klic = klic.OpenSubKey("shell").OpenSubKey("open").OpenSubKey("command");
-            return (string)klic.GetValue("");
+            klic = klic?.OpenSubKey("shell")?.OpenSubKey("open")?.OpenSubKey("command");
+            if ((klic == null)) { return ""; }
+            return (string)klic.GetValue("", "");
         }
     }
 }

@@ -41,6 +41,11 @@ namespace telviza.Tests
             string prazdny = Path.Combine(Path.GetTempPath(), "telviza-bez-registru");
             Directory.CreateDirectory(prazdny);
             Assert.Equal("Není nainstalován program pro zobrazení souborů pdf.", Pomocnik.vNoveDomene("MONO_REGISTRY_PATH", prazdny, pdfBezProhlizece));
+
+            // klíč .pdf bez výchozí hodnoty, tedy bez typu souboru
+            string bezTypu = Path.Combine(Path.GetTempPath(), "telviza-pdf-bez-typu");
+            Directory.CreateDirectory(Path.Combine(bezTypu, "ClassesRoot", ".pdf"));
+            Assert.Equal("Není nainstalován program pro zobrazení souborů pdf.", Pomocnik.vNoveDomene("MONO_REGISTRY_PATH", bezTypu, pdfBezProhlizece));
         }
 
         [Fact]
@@ -66,6 +71,18 @@ namespace telviza.Tests
             {
                 Pomocnik.klikni(okno.extra_LinkLabel11);
                 Assert.Equal(new[] { "mailto:kontakt@mail.example" }, Pomocnik.zaznam(1));
+            }
+            string prazdny = Path.Combine(Path.GetTempPath(), "telviza-bez-registru");
+            Directory.CreateDirectory(prazdny);
+            Assert.Equal("Není nainstalován poštovní program.", Pomocnik.vNoveDomene("MONO_REGISTRY_PATH", prazdny, postaBezKlienta));
+        }
+
+        static void postaBezKlienta()
+        {
+            System.Environment.CurrentDirectory = System.AppDomain.CurrentDomain.BaseDirectory;
+            using (Form1 okno = new Form1())
+            {
+                System.AppDomain.CurrentDomain.SetData("zprava", Pomocnik.zprava(() => Pomocnik.klikni(okno.extra_LinkLabel11)));
             }
         }
     }
