@@ -117,7 +117,7 @@ namespace telviza
 								uvodSizeChanged(ref poziceY, extra_LinkLabel11);
 								poziceY += step;
 								Button aboutOk = extra_Button4;
-								aboutOk.Location = new Point((int)Math.Round((double)extra_Panel1.Width / 2d - (double)extra_Button4.Width / 2d), poziceY + step);
+								aboutOk.Location = new Point((int)Math.Round((double)Module1.gbSirka / 2d - (double)extra_Button4.Width / 2d), poziceY + step);
 								poziceY += (aboutOk.Height + step);
 								aboutOk = null;
 								extra_Panel1.Size = new Size(Module1.gbSirka, poziceY);

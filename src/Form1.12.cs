@@ -24,7 +24,7 @@ namespace telviza
                 PictureBox_2.Top = 0;
                 PictureBox_2.Width = sirkaObrazku;
                 PictureBox_2.Height = vyskaObrazku;
-                PictureBox_2.Image = System.Drawing.Image.FromFile("obrazky/" + obrazek + ".jpg");
+                PictureBox_2.Image = velikostObrazku;
                 PictureBox_2.SizeMode = PictureBoxSizeMode.StretchImage;
                 PictureBox_2.Tag = "obrazky/" + obrazek + ".jpg";
                 PictureBox_2.Visible = true;
@@ -205,6 +205,8 @@ namespace telviza
                 prvek.Text = Strings.Mid(retezec, 1, pom);
                 if (prvek.PreferredWidth >= maxSirka) {
                     radek++;
+                    // slovo širší než sloupec začíná řádek: řádek končí až za ním
+                    if (posledniMezera == 0) posledniMezera = pom;
                     retezec = Strings.Mid(retezec, posledniMezera + 1);
                     pom = 0;
                 }

@@ -2762,7 +2762,9 @@ namespace telviza
                 {
                     if (cisloOtazky == poradi)
                     {
+                        Image predchozi = pic1.Image;
                         pic1.Image = Image.FromFile(imageName);
+                        predchozi?.Dispose();
                         pic1.Tag = imageName;
                     }
                 }

@@ -225,18 +225,18 @@ namespace telviza
             int[] argarrFile = new int[] { intFile };
             FileSystem.FileClose(argarrFile);
 
+            if ((MyWindowState ?? "") == "Maximized")
+            {
+                WindowState = FormWindowState.Maximized;
+            }
+            else
+            {
+                Width = maxX;
+            }
+
             // pom nema definovan obrazovy tisk
             if ((Module1.tiskFormulare ?? "") != "pom")
             {
-                if ((MyWindowState ?? "") == "Maximized")
-                {
-                    WindowState = FormWindowState.Maximized;
-                }
-                else
-                {
-                    Width = maxX;
-                }
-
                 Module2.TiskTest();
             }
         }

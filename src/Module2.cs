@@ -36,6 +36,8 @@ internal sealed class Module2 {
                 }
             }
             dlg.ShowDialog();
+            dlg.Dispose();
+            pd.Dispose();
         } catch (Exception e) {
             System.Windows.Forms.MessageBox.Show("Při tisku došlo k následující chybě: " + e.Message);
         }
@@ -442,8 +444,9 @@ internal sealed class Module2 {
                             //для Control
                             if (booShowControl)
                             {
-                                // Control X is taken relative to the last panel X stored in uhelX.
-                                left = (int)Math.Round(uhelX + Conversions.ToDouble(outVal));
+                                // Inside a block, control X is taken relative to the last panel X
+                                // stored in uhelX; outside a block it is absolute.
+                                left = (int)Math.Round((booShowBlok ? uhelX : 0) + Conversions.ToDouble(outVal));
                             }
                                                      
                     
@@ -528,11 +531,12 @@ internal sealed class Module2 {
                                 // becomes its form Y. Example: uhelY 900, topPage 0, heightRow2 16
                                 // gives 916; against a height of 900 that starts a new page with
                                 // topPage 900 - top2. The break here only leaves the switch; the
-                                // while loop then stops on dalsiStrana.
+                                // while loop then stops on dalsiStrana. A panel that already starts
+                                // the page is taller than any page: it is printed here, cut off.
                                 panelBottom = (int)Math.Round(uhelY + Conversions.ToDouble(outVal) - topPage + heightRow2);
                                     
                                 //если  vysledna stranka je vetsi чем max.format
-                                if (panelBottom > maxHight)
+                                if (panelBottom > maxHight & uhelY > topPage)
                                 {
                                         
                                     //следующая страница начнется с этой панели
@@ -669,7 +673,8 @@ internal sealed class Module2 {
                                     //путь к файлу картинки
                                     conName = stringTag;
                                     //нарисовать и вывести ее
-                                    ev.Graphics.DrawImage(System.Drawing.Image.FromFile(conName), leftMargin + left - left2, topMargin + heightRow + top - topPage, width2, height2);
+                                    using (System.Drawing.Image obrazek = System.Drawing.Image.FromFile(conName))
+                                    ev.Graphics.DrawImage(obrazek, leftMargin + left - left2, topMargin + heightRow + top - topPage, width2, height2);
                                 }
 
                                 break;
@@ -684,7 +689,8 @@ internal sealed class Module2 {
                                 }
                                 // The images are loaded by file name relative to the working
                                 // directory and drawn unscaled, 2 units lower than a text control.
-                                ev.Graphics.DrawImageUnscaled(System.Drawing.Image.FromFile(conName), (int)Math.Round((float)(leftMargin + left - left2)), (int)Math.Round((float)(topMargin + heightRow + top - topPage + 2)));
+                                using (System.Drawing.Image obrazek = System.Drawing.Image.FromFile(conName))
+                                ev.Graphics.DrawImageUnscaled(obrazek, (int)Math.Round((float)(leftMargin + left - left2)), (int)Math.Round((float)(topMargin + heightRow + top - topPage + 2)));
 
                                 break;
                             default:

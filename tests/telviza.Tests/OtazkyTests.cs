@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -59,6 +60,14 @@ namespace telviza.Tests
                 Pomocnik.volba(okno, 0, (spravna + 1) % 3).PerformClick();
                 Assert.Equal("spatne.gif", okno.PictureBox1.Tag);
                 Assert.True(okno.PictureBox1.Visible);
+
+                // slovo širší než sloupec po zalomení má svůj řádek: "a", slovo, "b"
+                Label mereni = new Label { Font = okno.extra_Label1.Font };
+                mereni.Text = "a ";
+                int sloupec = mereni.PreferredWidth + 4;
+                Task<int> radku = Task.Run(() => okno.pocetRadkuLabel(sloupec, mereni, "a rybářskoprávní b"));
+                Assert.True(radku.Wait(10000), "počítání řádků se zacyklilo");
+                Assert.Equal(3, radku.Result);
             }
         }
 
@@ -113,9 +122,11 @@ namespace telviza.Tests
             using (Form1 okno = Pomocnik.spustDoUvodu())
             {
                 okno.MenuItem9.PerformClick();
+                okno.Width = 900;
                 string[] otazky = otazkyNaObrazovce(okno);
                 odpovez(okno, 20);
                 okno.MenuItem10.PerformClick();
+                Assert.True(okno.Width >= 900, "vyhodnocení z menu nechalo okno široké " + okno.Width);
                 Application.OpenForms.OfType<Form5>().Last().Close();
 
                 okno.extra_Button6.PerformClick();

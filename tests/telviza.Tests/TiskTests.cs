@@ -43,6 +43,21 @@ namespace telviza.Tests
             return stranky;
         }
 
+        // stránky, které Module2 nakreslí pro náhled, nejvýš nejvic
+        static int stranModulu2(int nejvic)
+        {
+            PrintDocument dokument = new PrintDocument();
+            Func<string, MethodInfo> obsluha = n => typeof(Module2).GetMethod(n, BindingFlags.Static | BindingFlags.NonPublic);
+            dokument.BeginPrint += (PrintEventHandler)Delegate.CreateDelegate(typeof(PrintEventHandler), obsluha("pd_BeginPrint"));
+            dokument.PrintPage += (PrintPageEventHandler)Delegate.CreateDelegate(typeof(PrintPageEventHandler), obsluha("pd_PrintPage"));
+            dokument.EndPrint += (PrintEventHandler)Delegate.CreateDelegate(typeof(PrintEventHandler), obsluha("pd_EndPrint"));
+            int stran = 0;
+            dokument.PrintPage += (s, a) => { if (++stran == nejvic) a.HasMorePages = false; };
+            dokument.PrintController = new PreviewPrintController();
+            dokument.Print();
+            return stran;
+        }
+
         static bool stejne(Bitmap a, Bitmap b)
         {
             for (int x = 0; x < a.Width; x += 2)
@@ -70,6 +85,14 @@ namespace telviza.Tests
                 Assert.Contains("[Checked]True", prvky.Single(p => p.Contains("[Name]RadioButton2\r\n")));
                 Assert.Contains("[Checked]False", prvky.Single(p => p.Contains("[Name]RadioButton1\r\n")));
                 Assert.Contains(prvky, p => p.Contains("[Name]Label1\r\n") && p.Contains("[Text]1."));
+
+                // otázka vyšší než stránka se vytiskne oříznutá a tisk pokračuje dál
+                int stran = stranModulu2(50);
+                string[] radky = File.ReadAllLines(Module1.tiskFile);
+                int vyska = Array.FindIndex(radky, Array.IndexOf(radky, "[Panel BEGIN]"), r => r.StartsWith("[Size.Height]"));
+                radky[vyska] = "[Size.Height]3000";
+                File.WriteAllText(Module1.tiskFile, string.Join("\r\n", radky) + "\r\n");
+                Assert.InRange(stranModulu2(50), stran, stran + 1);
             }
         }
 
