@@ -1,927 +1,488 @@
 using Microsoft.VisualBasic;
-using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Drawing;
+using System.Timers;
 using System.Windows.Forms;
+
 namespace telviza
 {
-	public partial class Form1 : System.Windows.Forms.Form
+	public partial class Form1 : Form
 	{
-        internal virtual RadioButton RadioButton204
+		private void Form1_Load(object sender, EventArgs e)
 		{
-			get { return _RadioButton204; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton204 != null)
-				{
-					_RadioButton204.CheckedChanged -= RadioButton204_CheckedChanged;
-				}
-				_RadioButton204 = value;
-				if (_RadioButton204 != null)
-				{
-					_RadioButton204.CheckedChanged += RadioButton204_CheckedChanged;
-				}
-			}
+			Module1.tiskFormulare = "privitani";
+			Module1.gbSirka = Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(Width, 70), 26));
+
+			// menu
+			MenuItem18.Enabled = false;
+			MenuItem17.Enabled = false;
+			MenuItem1.Enabled = false;
+			MenuItem8.Enabled = false;
+			MenuItem12.Enabled = false;
+			MenuItem11.Enabled = false;
+
+			// startup screen
+			BackgroundImage = Image.FromFile("uvod.jpg");
+			MaximumSize = new Size(700, 740);
+			MaximizeBox = false;
+			Refresh();
+
+			// verze
+			Label label0 = extra_Label1;
+			label0.Location = new Point(20, Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(Height, 54), 120)));
+			label0.Size = new Size(200, 20);
+			label0.Font = new Font(Module1.fontFamilyName, 9.0f, FontStyle.Bold, Module1.fontUnit);
+			label0.Text = "Verze 1.0.19";
+
+			label0.BorderStyle = Module1.ladeniBorderStyle;
+			label0.BackColor = Color.Transparent;
+			label0.BringToFront();
+			label0.Visible = true;
+			label0.Refresh();
+			label0 = null;
+
+			// label2
+			Label label2 = extra_Label2;
+			label2.Location = new Point(20, Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(Height, 54), 100)));
+			label2.Size = new Size(Conversions.ToInteger(Operators.SubtractObject(Width, 50)), 90);
+			label2.Font = new Font(Module1.fontFamilyName, 9.0f, FontStyle.Regular, Module1.fontUnit);
+			label2.Text = "";
+
+			label2.BorderStyle = Module1.ladeniBorderStyle;
+			label2.BackColor = Color.Transparent;
+			label2.BringToFront();
+			label2.Visible = true;
+			label2.Refresh();
+			label2 = null;
+
+
+			// timer
+			Timer1.Interval = 3000;
+			Timer1.AutoReset = false;
+			Timer1.Enabled = true;
 		}
 
-        internal virtual RadioButton RadioButton205
+		private void Form1_SizeChanged(object sender, EventArgs e)
 		{
-			get { return _RadioButton205; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
+			int posX = AutoScrollPosition.X;
+			int posY = AutoScrollPosition.Y;
+
+			// detekuj změny rozměru okna
+			bool changedWidth = true;
+			if (Module1.posledniWidth == Width)
 			{
-				if (_RadioButton205 != null)
-				{
-					_RadioButton205.CheckedChanged -= RadioButton205_CheckedChanged;
-				}
-				_RadioButton205 = value;
-				if (_RadioButton205 != null)
-				{
-					_RadioButton205.CheckedChanged += RadioButton205_CheckedChanged;
-				}
+				changedWidth = false;
 			}
+
+			// změna velikosti pruhů pomocných panelů
+			if (changedWidth)
+			{
+				if (Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(Width, 194), 26)) > 480)
+				{
+					extra_Panel3.Size = new Size(checked((int)Math.Round(Conversions.ToDouble(Operators.SubtractObject(Operators.SubtractObject(Operators.SubtractObject(Width, 480), 194), 26)) + Conversions.ToDouble(AutoScrollPosition.X))), 147);
+					extra_Panel4.Location = new Point(Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(Width, 194), 26)), AutoScrollPosition.Y);
+					extra_Panel6.Size = new Size(checked((int)Math.Round(Conversions.ToDouble(Operators.SubtractObject(Operators.SubtractObject(Operators.SubtractObject(Width, 40), 40), 26)) + Conversions.ToDouble(AutoScrollPosition.X))), 40);
+					extra_Panel9.Location = new Point((int)Math.Round((double)Conversions.ToDouble(Operators.SubtractObject(Operators.SubtractObject(Width, 40), 26)) + Conversions.ToDouble(AutoScrollPosition.X)), (int)Math.Round((double)147 + Conversions.ToDouble(AutoScrollPosition.Y)));
+					Module1.gbSirka = Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(Width, 70), 26));
+
+					// change size of panels with forms
+					int i;
+					string switchExpr0 = Module1.tiskFormulare;
+					switch (switchExpr0)
+					{
+						case "uvod":
+							{
+								int step;
+								int poziceY;
+
+								poziceY = 0;
+								step = 16; // missed vertical space
+								uvodSizeChanged(ref poziceY, extra_LinkLabel1);
+								poziceY += step;
+								uvodSizeChanged(ref poziceY, extra_LinkLabel2);
+								poziceY += step;
+								uvodSizeChanged(ref poziceY, extra_LinkLabel3);
+								uvodSizeChanged(ref poziceY, extra_LinkLabel4);
+								uvodSizeChanged(ref poziceY, extra_LinkLabel5);
+								uvodSizeChanged(ref poziceY, extra_LinkLabel6);
+								uvodSizeChanged(ref poziceY, extra_LinkLabel7);
+								poziceY += step;
+								uvodSizeChanged(ref poziceY, extra_LinkLabel8);
+								poziceY += step;
+								uvodSizeChanged(ref poziceY, extra_LinkLabel9);
+								poziceY += step;
+								uvodSizeChanged(ref poziceY, extra_LinkLabel10);
+								poziceY += step;
+								uvodSizeChanged(ref poziceY, extra_LinkLabel11);
+								poziceY += step;
+								Button aboutOk = extra_Button4;
+								aboutOk.Location = new Point((int)Math.Round((double)Module1.gbSirka / 2d - (double)extra_Button4.Width / 2d), poziceY + step);
+								poziceY += (aboutOk.Height + step);
+								aboutOk = null;
+								extra_Panel1.Size = new Size(Module1.gbSirka, poziceY);
+								Module1.zapatiMinY = 147 + poziceY;
+								break;
+							}
+
+						case "test":
+						case "otazky":
+						case "pom":
+							{
+								extra_Label1.Size = new Size(Module1.gbSirka, extra_Label1.Height); // dovysazeni labelu
+
+								bool iiipic;
+								PictureBox pic1 = null, pic2 = null;
+								RadioButton cho1 = null, cho2 = null, cho3 = null;
+								Label lbl1 = null, lbl2 = null, lbl3 = null, lbl4 = null, lbl5 = null;
+
+								// vertical position of lines
+								int poziceY = extra_Label1.Height + Module1.vyskaRadek;
+								foreach (Control panel in extra_Panel1.Controls) // Label1 nemusi byt prvni, proto foreach, ne for
+								{
+									if (string.Equals(panel.GetType().Name, "Panel", StringComparison.Ordinal)) // nevhodne jmeno pro panel2
+									{
+										// move question panel to match new width
+										panel.Location = new Point(Module1.okrajL, poziceY);
+
+										// data
+										iiipic = false;
+										foreach (Control control in panel.Controls)
+										{
+											if (string.Equals(control.GetType().Name, "PictureBox", StringComparison.Ordinal))
+											{
+												i = checked((int)Math.Round(Conversion.Val(Strings.Mid(control.Name, 11)) - 1.0));
+
+												switch (i % 2)
+												{
+													case 0:
+													{
+														pic1 = (PictureBox)control;
+														break;
+													}
+
+													case 1:
+													{
+														iiipic = true;
+														pic2 = (PictureBox)control;
+														break;
+													}
+												}
+											}
+
+											switch (string.Equals(control.GetType().Name, "Label", StringComparison.Ordinal))
+											{
+												case true:
+												{
+													i = checked((int)Math.Round(Conversion.Val(Strings.Mid(control.Name, 6)) - 1.0));
+													switch (i % 5)
+													{
+														case 0:
+														{
+															lbl1 = (Label)control;
+															break;
+														}
+
+														case 1:
+														{
+															lbl2 = (Label)control;
+															break;
+														}
+
+														case 2:
+														{
+															lbl3 = (Label)control;
+															break;
+														}
+
+														case 3:
+														{
+															lbl4 = (Label)control;
+															break;
+														}
+
+														case 4:
+														{
+															lbl5 = (Label)control;
+															break;
+														}
+													}
+
+													break;
+												}
+											}
+
+
+											switch (string.Equals(control.GetType().Name, "RadioButton", StringComparison.Ordinal))
+											{
+												case true:
+												{
+													i = checked((int)Math.Round(Conversion.Val(Strings.Mid(control.Name, 12)) - 1.0));
+													switch (i % 3)
+													{
+														case 0:
+														{
+															cho1 = (RadioButton)control;
+															break;
+														}
+
+														case 1:
+														{
+															cho2 = (RadioButton)control;
+															break;
+														}
+
+														case 2:
+														{
+															cho3 = (RadioButton)control;
+															break;
+														}
+													}
+
+													break;
+												}
+											}
+										}
+
+										// setUP
+										int sirka;
+										pic1.Location = new Point(checked(Module1.gbSirka - Module1.okrajP - pic1.Width), Module1.vyskaRadek);
+										if (iiipic)
+										{
+											pic2.Location = new Point(checked(Module1.gbSirka - Module1.okrajP - Module1.sirkaPictureBox_1 - 16 - pic2.Width), 0);
+											sirka = Module1.gbSirka - Module1.okrajP - Module1.sirkaPictureBox_1 - 16 - pic2.Width - Module1.sirkaLabel_1 - Module1.okrajL;
+										}
+										else
+										{
+											sirka = Module1.gbSirka - Module1.okrajP - Module1.sirkaPictureBox_1 - 16 - Module1.sirkaLabel_1 - Module1.okrajL;
+										}
+
+										int rows = 0;
+										// label
+										string pokus1 = lbl2.Text;
+										lbl2.AutoSize = true;
+										Module1.radku = pocetRadkuLabel(sirka, lbl2, pokus1);
+										lbl2.AutoSize = false;
+										rows += Module1.radku;
+										lbl2.Size = new Size(sirka, checked(Module1.vyskaRadek * Module1.radku));
+										lbl2.Text = pokus1;
+										// radio 1
+										cho1.Location = checked(new Point(Module1.okrajL + Module1.sirkaLabel_1, Module1.vyskaRadek * rows));
+										lbl3.Location = checked(new Point(Module1.okrajL + Module1.sirkaLabel_1 + Module1.vyskaRadek, Module1.vyskaRadek * rows));
+										// label
+										string pokus2 = lbl3.Text;
+										lbl3.AutoSize = true;
+										Module1.radku = pocetRadkuLabel(sirka, lbl3, pokus2);
+										lbl3.AutoSize = false;
+										rows += Module1.radku;
+										lbl3.Size = checked(new Size(sirka - Module1.vyskaRadek, Module1.vyskaRadek * Module1.radku));
+										lbl3.Text = pokus2;
+										// radio 2
+										cho2.Location = checked(new Point(Module1.okrajL + Module1.sirkaLabel_1, Module1.vyskaRadek * rows));
+										lbl4.Location = checked(new Point(Module1.okrajL + Module1.sirkaLabel_1 + Module1.vyskaRadek, Module1.vyskaRadek * rows));
+										// label
+										string pokus3 = lbl4.Text;
+										lbl4.AutoSize = true;
+										Module1.radku = pocetRadkuLabel(sirka, lbl4, pokus3);
+										lbl4.AutoSize = false;
+										rows += Module1.radku;
+										lbl4.Size = checked(new Size(sirka - Module1.vyskaRadek, Module1.vyskaRadek * Module1.radku));
+										lbl4.Text = pokus3;
+										// radio 3
+										cho3.Location = checked(new Point(Module1.okrajL + Module1.sirkaLabel_1, Module1.vyskaRadek * rows));
+										lbl5.Location = checked(new Point(Module1.okrajL + Module1.sirkaLabel_1 + Module1.vyskaRadek, Module1.vyskaRadek * rows));
+										// label
+										string pokus4 = lbl5.Text;
+										lbl5.AutoSize = true;
+										Module1.radku = pocetRadkuLabel(sirka, lbl5, pokus4);
+										lbl5.AutoSize = false;
+										rows += Module1.radku;
+										lbl5.Size = checked(new Size(sirka - Module1.vyskaRadek, Module1.vyskaRadek * Module1.radku));
+										lbl5.Text = pokus4;
+										// preklady
+										int eleHeight = Module1.vyskaRadek * rows;
+										if (iiipic && eleHeight < pic2.Height)
+										{
+											eleHeight = pic2.Height;
+										}
+
+										poziceY = poziceY + eleHeight + Module1.vyskaRadek;
+										panel.Size = new Size(Module1.gbSirka, eleHeight);
+									}
+								}
+
+								// vodorovna cara
+								if (string.Equals(Module1.tiskFormulare, "test", StringComparison.Ordinal) | string.Equals(Module1.tiskFormulare, "pom", StringComparison.Ordinal))
+								{
+									Label lab2 = extra_Label2;
+									lab2.Location = new Point(Module1.okrajL, poziceY);
+									lab2.Size = new Size(Module1.gbSirka - (2 * Module1.okrajL), 1);
+									lab2 = null;
+
+									// dalsi stranky
+									poziceY = poziceY + Module1.vyskaRadek;
+									extra_Button5.Location = new Point(Module1.okrajL + 16, poziceY);
+									poziceY = poziceY + Module1.vyskaButton + Module1.vyskaRadek;
+									extra_Button6.Location = new Point(Module1.okrajL + 16, poziceY);
+									poziceY = poziceY + Module1.vyskaButton + Module1.vyskaRadek;
+									extra_Button3.Location = new Point(Module1.okrajL + 16, poziceY);
+
+									// done
+									poziceY = poziceY + Module1.vyskaButton + Module1.vyskaRadek;
+									extra_Button7.Location = new Point((int)Math.Round((double)Module1.gbSirka / 2d - Module1.sirkaButton / 2d), poziceY);
+									poziceY = poziceY + Module1.vyskaButton;
+
+								}
+								else
+								{
+									poziceY = poziceY - Module1.vyskaRadek;
+								}
+
+								Module1.zapatiMinY = 147 + poziceY;
+								extra_Panel1.Size = new Size(Module1.gbSirka, poziceY);
+								break;
+							}
+						default:
+							{
+								break;
+							}
+					} // end switch
+				} // endif
+			} // endif
+
+
+
+			// posun zapatí pokud je potřeba, nebo aktivace scrollů
+			if (Height - 54 - 40 < Module1.zapatiMinY)
+			{
+				extra_Panel8.Size = new Size(40, Module1.zapatiMinY - 147);
+				extra_Panel9.Size = new Size(40, Module1.zapatiMinY - 147);
+				VScrollBar1.Location = new Point(0, 0);
+				VScrollBar1.Size = new Size(18, 18);
+				VScrollBar1.Visible = false;
+			}
+			else
+			{
+				extra_Panel8.Size = new Size(40, Height - 54 - 40 - 147);
+				extra_Panel9.Size = new Size(40, Height - 54 - 40 - 147);
+
+				VScrollBar zoomer = VScrollBar1;
+				if (string.Equals(Module1.tiskFormulare, "", StringComparison.Ordinal) | string.Equals(Module1.tiskFormulare, "privitani", StringComparison.Ordinal))
+				{
+					zoomer.Location = new Point(0, 0);
+					zoomer.Size = new Size(16, 16);
+					zoomer.Visible = false;
+				}
+				else
+				{
+					zoomer.Location = new Point(Width - 26, 0);
+					zoomer.Size = new Size(18, Height - 54 + AutoScrollPosition.Y);
+					zoomer.BringToFront();
+					zoomer.Visible = true;
+				}
+
+				zoomer = null;
+			}
+
+			// reauish
+			extra_Panel5.Location = new Point(AutoScrollPosition.X, extra_Panel8.Location.Y + extra_Panel8.Height);
+			extra_Panel6.Location = new Point(40 + AutoScrollPosition.X, extra_Panel9.Location.Y + extra_Panel9.Height);
+			extra_Panel7.Location = new Point(40 + extra_Panel6.Width + AutoScrollPosition.X, 147 + extra_Panel9.Height + AutoScrollPosition.Y);
+
+			// redraw
+			Form1 baseForm = this;
+			baseForm.AutoScrollPosition = new Point((0 - posX), (0 - posY));
+			baseForm.AutoScroll = true;
+			baseForm = null;
+
+			Module1.posledniWidth = Width;
+			Module1.posledniHeight = Height;
 		}
 
-        internal virtual RadioButton RadioButton206
+		public void uvodSizeChanged(ref int poziceY, LinkLabel linkLabel)
 		{
-			get { return _RadioButton206; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton206 != null)
-				{
-					_RadioButton206.CheckedChanged -= RadioButton206_CheckedChanged;
-				}
-				_RadioButton206 = value;
-				if (_RadioButton206 != null)
-				{
-					_RadioButton206.CheckedChanged += RadioButton206_CheckedChanged;
-				}
-			}
+			string pokus;
+
+			LinkLabel lnkLabel = linkLabel;
+			pokus = lnkLabel.Text;
+			lnkLabel.Location = new Point(0, poziceY);
+			lnkLabel.AutoSize = true;
+			Module1.radku = pocetRadkuLabel(Module1.gbSirka, linkLabel, pokus);
+			lnkLabel.AutoSize = false;
+			lnkLabel.Size = new Size(Module1.gbSirka, checked(Module1.vyskaRadek * Module1.radku));
+			lnkLabel.Text = pokus;
+			poziceY = poziceY + lnkLabel.Height;
+			lnkLabel = null;
 		}
 
-        internal virtual RadioButton RadioButton207
+		public void pdfViewList()
 		{
-			get { return _RadioButton207; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
+			Controls_uklid();
+			extra_Button8.Visible = true;
+
+			// seznam pdf
+			string pdfSeznam = "";
+			int i;
+			var loopTo = 20;
+			for (i = 1; i <= loopTo; i++)
 			{
-				if (_RadioButton207 != null)
+				pdfSeznam += "test č." + i.ToString();
+				if (i < 20)
 				{
-					_RadioButton207.CheckedChanged -= RadioButton207_CheckedChanged;
-				}
-				_RadioButton207 = value;
-				if (_RadioButton207 != null)
-				{
-					_RadioButton207.CheckedChanged += RadioButton207_CheckedChanged;
+					pdfSeznam += Constants.vbCrLf;
 				}
 			}
-		}
 
-        internal virtual RadioButton RadioButton208
-		{
-			get { return _RadioButton208; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
+			int linkstart;
+			int linklen;
+
+			// titulek
+			Label label1 = extra_Label1;
+			label1.Location = new Point(8, 0);
+			label1.Size = new Size(Module1.gbSirka - 16, 40);
+			label1.TextAlign = ContentAlignment.MiddleCenter;
+			label1.Font = new Font(Module1.fontFamilyName, Module1.fontEmSize, FontStyle.Bold, Module1.fontUnit);
+			label1.Text = "Pro účely přezkoušení uchazečů písemnou formou jsou k dispozici následující pdf soubory.";
+			label1.Visible = true;
+			label1 = null;
+
+			// odkaz
+			LinkLabel lnk = extra_LinkLabel12;
+			lnk.Text = pdfSeznam;
+			lnk.Location = new Point(8, 40);
+			lnk.Size = new Size(Module1.gbSirka - 16, 350);
+			lnk.BorderStyle = Module1.ladeniBorderStyle;
+			lnk.Font = new Font(Module1.fontFamilyName, Module1.fontEmSize, FontStyle.Regular, GraphicsUnit.Point);
+
+			lnk.Links.Clear();
+			linkstart = 0;
+			var loopTo1 = Information.UBound(Module1.testpdf, 1);
+			for (i = 0; i <= loopTo1; i++)
 			{
-				if (_RadioButton208 != null)
-				{
-					_RadioButton208.CheckedChanged -= RadioButton208_CheckedChanged;
-				}
-				_RadioButton208 = value;
-				if (_RadioButton208 != null)
-				{
-					_RadioButton208.CheckedChanged += RadioButton208_CheckedChanged;
-				}
+				linklen = 7 + Strings.Len(checked(i + 1).ToString());
+				// the link takes its line break too: Mono measures each text piece as a GDI+ range (at most 32)
+				lnk.Links.Add(linkstart, linklen + 2, checked(i + 1));
+				linkstart = checked(linkstart + (2 + linklen));
 			}
-		}
 
-        internal virtual RadioButton RadioButton209
-		{
-			get { return _RadioButton209; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton209 != null)
-				{
-					_RadioButton209.CheckedChanged -= RadioButton209_CheckedChanged;
-				}
-				_RadioButton209 = value;
-				if (_RadioButton209 != null)
-				{
-					_RadioButton209.CheckedChanged += RadioButton209_CheckedChanged;
-				}
-			}
-		}
+			lnk.Visible = true;
+			lnk = null;
 
-        internal virtual RadioButton RadioButton210
-		{
-			get { return _RadioButton210; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton210 != null)
-				{
-					_RadioButton210.CheckedChanged -= RadioButton210_CheckedChanged;
-				}
-				_RadioButton210 = value;
-				if (_RadioButton210 != null)
-				{
-					_RadioButton210.CheckedChanged += RadioButton210_CheckedChanged;
-				}
-			}
-		}
+			// vloz do panelu
+			Panel panel1 = extra_Panel1;
+			panel1.Controls.Add(extra_LinkLabel12);
+			panel1.Controls.Add(extra_Label1);
+			panel1.Location = new Point(35, 147 + AutoScrollPosition.Y);
+			panel1.Size = new Size(Module1.gbSirka, 350);
+			panel1.Visible = true;
+			panel1 = null;
+			Module1.zapatiMinY = 477;
+			panelUsporadani();
+			Module1.tiskFormulare = "pdf";
 
-        internal virtual RadioButton RadioButton211
-		{
-			get { return _RadioButton211; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton211 != null)
-				{
-					_RadioButton211.CheckedChanged -= RadioButton211_CheckedChanged;
-				}
-				_RadioButton211 = value;
-				if (_RadioButton211 != null)
-				{
-					_RadioButton211.CheckedChanged += RadioButton211_CheckedChanged;
-				}
-			}
+			Form1 baseForm = this;
+			baseForm.AutoScrollPosition = new Point(0, 0);
+			baseForm = null;
 		}
-
-        internal virtual RadioButton RadioButton212
-		{
-			get { return _RadioButton212; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton212 != null)
-				{
-					_RadioButton212.CheckedChanged -= RadioButton212_CheckedChanged;
-				}
-				_RadioButton212 = value;
-				if (_RadioButton212 != null)
-				{
-					_RadioButton212.CheckedChanged += RadioButton212_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton213
-		{
-			get { return _RadioButton213; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton213 != null)
-				{
-					_RadioButton213.CheckedChanged -= RadioButton213_CheckedChanged;
-				}
-				_RadioButton213 = value;
-				if (_RadioButton213 != null)
-				{
-					_RadioButton213.CheckedChanged += RadioButton213_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton214
-		{
-			get { return _RadioButton214; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton214 != null)
-				{
-					_RadioButton214.CheckedChanged -= RadioButton214_CheckedChanged;
-				}
-				_RadioButton214 = value;
-				if (_RadioButton214 != null)
-				{
-					_RadioButton214.CheckedChanged += RadioButton214_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton215
-		{
-			get { return _RadioButton215; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton215 != null)
-				{
-					_RadioButton215.CheckedChanged -= RadioButton215_CheckedChanged;
-				}
-				_RadioButton215 = value;
-				if (_RadioButton215 != null)
-				{
-					_RadioButton215.CheckedChanged += RadioButton215_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton216
-		{
-			get { return _RadioButton216; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton216 != null)
-				{
-					_RadioButton216.CheckedChanged -= RadioButton216_CheckedChanged;
-				}
-				_RadioButton216 = value;
-				if (_RadioButton216 != null)
-				{
-					_RadioButton216.CheckedChanged += RadioButton216_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton217
-		{
-			get { return _RadioButton217; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton217 != null)
-				{
-					_RadioButton217.CheckedChanged -= RadioButton217_CheckedChanged;
-				}
-				_RadioButton217 = value;
-				if (_RadioButton217 != null)
-				{
-					_RadioButton217.CheckedChanged += RadioButton217_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton218
-		{
-			get { return _RadioButton218; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton218 != null)
-				{
-					_RadioButton218.CheckedChanged -= RadioButton218_CheckedChanged;
-				}
-				_RadioButton218 = value;
-				if (_RadioButton218 != null)
-				{
-					_RadioButton218.CheckedChanged += RadioButton218_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton219
-		{
-			get { return _RadioButton219; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton219 != null)
-				{
-					_RadioButton219.CheckedChanged -= RadioButton219_CheckedChanged;
-				}
-				_RadioButton219 = value;
-				if (_RadioButton219 != null)
-				{
-					_RadioButton219.CheckedChanged += RadioButton219_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton220
-		{
-			get { return _RadioButton220; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton220 != null)
-				{
-					_RadioButton220.CheckedChanged -= RadioButton220_CheckedChanged;
-				}
-				_RadioButton220 = value;
-				if (_RadioButton220 != null)
-				{
-					_RadioButton220.CheckedChanged += RadioButton220_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton221
-		{
-			get { return _RadioButton221; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton221 != null)
-				{
-					_RadioButton221.CheckedChanged -= RadioButton221_CheckedChanged;
-				}
-				_RadioButton221 = value;
-				if (_RadioButton221 != null)
-				{
-					_RadioButton221.CheckedChanged += RadioButton221_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton222
-		{
-			get { return _RadioButton222; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton222 != null)
-				{
-					_RadioButton222.CheckedChanged -= RadioButton222_CheckedChanged;
-				}
-				_RadioButton222 = value;
-				if (_RadioButton222 != null)
-				{
-					_RadioButton222.CheckedChanged += RadioButton222_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton223
-		{
-			get { return _RadioButton223; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton223 != null)
-				{
-					_RadioButton223.CheckedChanged -= RadioButton223_CheckedChanged;
-				}
-				_RadioButton223 = value;
-				if (_RadioButton223 != null)
-				{
-					_RadioButton223.CheckedChanged += RadioButton223_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton224
-		{
-			get { return _RadioButton224; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton224 != null)
-				{
-					_RadioButton224.CheckedChanged -= RadioButton224_CheckedChanged;
-				}
-				_RadioButton224 = value;
-				if (_RadioButton224 != null)
-				{
-					_RadioButton224.CheckedChanged += RadioButton224_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton225
-		{
-			get { return _RadioButton225; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton225 != null)
-				{
-					_RadioButton225.CheckedChanged -= RadioButton225_CheckedChanged;
-				}
-				_RadioButton225 = value;
-				if (_RadioButton225 != null)
-				{
-					_RadioButton225.CheckedChanged += RadioButton225_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton226
-		{
-			get { return _RadioButton226; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton226 != null)
-				{
-					_RadioButton226.CheckedChanged -= RadioButton226_CheckedChanged;
-				}
-				_RadioButton226 = value;
-				if (_RadioButton226 != null)
-				{
-					_RadioButton226.CheckedChanged += RadioButton226_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton227
-		{
-			get { return _RadioButton227; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton227 != null)
-				{
-					_RadioButton227.CheckedChanged -= RadioButton227_CheckedChanged;
-				}
-				_RadioButton227 = value;
-				if (_RadioButton227 != null)
-				{
-					_RadioButton227.CheckedChanged += RadioButton227_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton228
-		{
-			get { return _RadioButton228; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton228 != null)
-				{
-					_RadioButton228.CheckedChanged -= RadioButton228_CheckedChanged;
-				}
-				_RadioButton228 = value;
-				if (_RadioButton228 != null)
-				{
-					_RadioButton228.CheckedChanged += RadioButton228_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton229
-		{
-			get { return _RadioButton229; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton229 != null)
-				{
-					_RadioButton229.CheckedChanged -= RadioButton229_CheckedChanged;
-				}
-				_RadioButton229 = value;
-				if (_RadioButton229 != null)
-				{
-					_RadioButton229.CheckedChanged += RadioButton229_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton230
-		{
-			get { return _RadioButton230; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton230 != null)
-				{
-					_RadioButton230.CheckedChanged -= RadioButton230_CheckedChanged;
-				}
-				_RadioButton230 = value;
-				if (_RadioButton230 != null)
-				{
-					_RadioButton230.CheckedChanged += RadioButton230_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton231
-		{
-			get { return _RadioButton231; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton231 != null)
-				{
-					_RadioButton231.CheckedChanged -= RadioButton231_CheckedChanged;
-				}
-				_RadioButton231 = value;
-				if (_RadioButton231 != null)
-				{
-					_RadioButton231.CheckedChanged += RadioButton231_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton232
-		{
-			get { return _RadioButton232; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton232 != null)
-				{
-					_RadioButton232.CheckedChanged -= RadioButton232_CheckedChanged;
-				}
-				_RadioButton232 = value;
-				if (_RadioButton232 != null)
-				{
-					_RadioButton232.CheckedChanged += RadioButton232_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton233
-		{
-			get { return _RadioButton233; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton233 != null)
-				{
-					_RadioButton233.CheckedChanged -= RadioButton233_CheckedChanged;
-				}
-				_RadioButton233 = value;
-				if (_RadioButton233 != null)
-				{
-					_RadioButton233.CheckedChanged += RadioButton233_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton234
-		{
-			get { return _RadioButton234; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton234 != null)
-				{
-					_RadioButton234.CheckedChanged -= RadioButton234_CheckedChanged;
-				}
-				_RadioButton234 = value;
-				if (_RadioButton234 != null)
-				{
-					_RadioButton234.CheckedChanged += RadioButton234_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton235
-		{
-			get { return _RadioButton235; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton235 != null)
-				{
-					_RadioButton235.CheckedChanged -= RadioButton235_CheckedChanged;
-				}
-				_RadioButton235 = value;
-				if (_RadioButton235 != null)
-				{
-					_RadioButton235.CheckedChanged += RadioButton235_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton236
-		{
-			get { return _RadioButton236; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton236 != null)
-				{
-					_RadioButton236.CheckedChanged -= RadioButton236_CheckedChanged;
-				}
-				_RadioButton236 = value;
-				if (_RadioButton236 != null)
-				{
-					_RadioButton236.CheckedChanged += RadioButton236_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton237
-		{
-			get { return _RadioButton237; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton237 != null)
-				{
-					_RadioButton237.CheckedChanged -= RadioButton237_CheckedChanged;
-				}
-				_RadioButton237 = value;
-				if (_RadioButton237 != null)
-				{
-					_RadioButton237.CheckedChanged += RadioButton237_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton238
-		{
-			get { return _RadioButton238; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton238 != null)
-				{
-					_RadioButton238.CheckedChanged -= RadioButton238_CheckedChanged;
-				}
-				_RadioButton238 = value;
-				if (_RadioButton238 != null)
-				{
-					_RadioButton238.CheckedChanged += RadioButton238_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton239
-		{
-			get { return _RadioButton239; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton239 != null)
-				{
-					_RadioButton239.CheckedChanged -= RadioButton239_CheckedChanged;
-				}
-				_RadioButton239 = value;
-				if (_RadioButton239 != null)
-				{
-					_RadioButton239.CheckedChanged += RadioButton239_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton240
-		{
-			get { return _RadioButton240; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton240 != null)
-				{
-					_RadioButton240.CheckedChanged -= RadioButton240_CheckedChanged;
-				}
-				_RadioButton240 = value;
-				if (_RadioButton240 != null)
-				{
-					_RadioButton240.CheckedChanged += RadioButton240_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton241
-		{
-			get { return _RadioButton241; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton241 != null)
-				{
-					_RadioButton241.CheckedChanged -= RadioButton241_CheckedChanged;
-				}
-				_RadioButton241 = value;
-				if (_RadioButton241 != null)
-				{
-					_RadioButton241.CheckedChanged += RadioButton241_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton242
-		{
-			get { return _RadioButton242; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton242 != null)
-				{
-					_RadioButton242.CheckedChanged -= RadioButton242_CheckedChanged;
-				}
-				_RadioButton242 = value;
-				if (_RadioButton242 != null)
-				{
-					_RadioButton242.CheckedChanged += RadioButton242_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton243
-		{
-			get { return _RadioButton243; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton243 != null)
-				{
-					_RadioButton243.CheckedChanged -= RadioButton243_CheckedChanged;
-				}
-				_RadioButton243 = value;
-				if (_RadioButton243 != null)
-				{
-					_RadioButton243.CheckedChanged += RadioButton243_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton244
-		{
-			get { return _RadioButton244; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton244 != null)
-				{
-					_RadioButton244.CheckedChanged -= RadioButton244_CheckedChanged;
-				}
-				_RadioButton244 = value;
-				if (_RadioButton244 != null)
-				{
-					_RadioButton244.CheckedChanged += RadioButton244_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton245
-		{
-			get { return _RadioButton245; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton245 != null)
-				{
-					_RadioButton245.CheckedChanged -= RadioButton245_CheckedChanged;
-				}
-				_RadioButton245 = value;
-				if (_RadioButton245 != null)
-				{
-					_RadioButton245.CheckedChanged += RadioButton245_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton246
-		{
-			get { return _RadioButton246; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton246 != null)
-				{
-					_RadioButton246.CheckedChanged -= RadioButton246_CheckedChanged;
-				}
-				_RadioButton246 = value;
-				if (_RadioButton246 != null)
-				{
-					_RadioButton246.CheckedChanged += RadioButton246_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton247
-		{
-			get { return _RadioButton247; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton247 != null)
-				{
-					_RadioButton247.CheckedChanged -= RadioButton247_CheckedChanged;
-				}
-				_RadioButton247 = value;
-				if (_RadioButton247 != null)
-				{
-					_RadioButton247.CheckedChanged += RadioButton247_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton248
-		{
-			get { return _RadioButton248; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton248 != null)
-				{
-					_RadioButton248.CheckedChanged -= RadioButton248_CheckedChanged;
-				}
-				_RadioButton248 = value;
-				if (_RadioButton248 != null)
-				{
-					_RadioButton248.CheckedChanged += RadioButton248_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton249
-		{
-			get { return _RadioButton249; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton249 != null)
-				{
-					_RadioButton249.CheckedChanged -= RadioButton249_CheckedChanged;
-				}
-				_RadioButton249 = value;
-				if (_RadioButton249 != null)
-				{
-					_RadioButton249.CheckedChanged += RadioButton249_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton250
-		{
-			get { return _RadioButton250; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton250 != null)
-				{
-					_RadioButton250.CheckedChanged -= RadioButton250_CheckedChanged;
-				}
-				_RadioButton250 = value;
-				if (_RadioButton250 != null)
-				{
-					_RadioButton250.CheckedChanged += RadioButton250_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton251
-		{
-			get { return _RadioButton251; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton251 != null)
-				{
-					_RadioButton251.CheckedChanged -= RadioButton251_CheckedChanged;
-				}
-				_RadioButton251 = value;
-				if (_RadioButton251 != null)
-				{
-					_RadioButton251.CheckedChanged += RadioButton251_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton252
-		{
-			get { return _RadioButton252; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton252 != null)
-				{
-					_RadioButton252.CheckedChanged -= RadioButton252_CheckedChanged;
-				}
-				_RadioButton252 = value;
-				if (_RadioButton252 != null)
-				{
-					_RadioButton252.CheckedChanged += RadioButton252_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton253
-		{
-			get { return _RadioButton253; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton253 != null)
-				{
-					_RadioButton253.CheckedChanged -= RadioButton253_CheckedChanged;
-				}
-				_RadioButton253 = value;
-				if (_RadioButton253 != null)
-				{
-					_RadioButton253.CheckedChanged += RadioButton253_CheckedChanged;
-				}
-			}
-		}
-
-        internal virtual RadioButton RadioButton254
-		{
-			get { return _RadioButton254; }
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			set
-			{
-				if (_RadioButton254 != null)
-				{
-					_RadioButton254.CheckedChanged -= RadioButton254_CheckedChanged;
-				}
-				_RadioButton254 = value;
-				if (_RadioButton254 != null)
-				{
-					_RadioButton254.CheckedChanged += RadioButton254_CheckedChanged;
-				}
-			}
-		}
-
 	}
 }
