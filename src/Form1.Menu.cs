@@ -142,7 +142,7 @@ namespace telviza
 
         private void MenuItem7_Click(object sender, System.EventArgs e)
         {
-            int intFile, maxX;
+            int intFile, sirka;
             System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
 
             if (pd.PrinterSettings.IsValid == false)
@@ -151,11 +151,11 @@ namespace telviza
                 return;
             }
 
-            maxX = checked(Width + 1);
-            string MyWindowState = "Normal";
+            sirka = checked(Width + 1);
+            string stavOkna = "Normal";
             if (WindowState == FormWindowState.Maximized)
             {
-                MyWindowState = "Maximized";
+                stavOkna = "Maximized";
                 WindowState = FormWindowState.Normal;
             }
 
@@ -222,16 +222,15 @@ namespace telviza
                     }
             }
 
-            int[] argarrFile = new int[] { intFile };
-            FileSystem.FileClose(argarrFile);
+            FileSystem.FileClose(intFile);
 
-            if ((MyWindowState ?? "") == "Maximized")
+            if ((stavOkna ?? "") == "Maximized")
             {
                 WindowState = FormWindowState.Maximized;
             }
             else
             {
-                Width = maxX;
+                Width = sirka;
             }
 
             // pom nema definovan obrazovy tisk
@@ -257,32 +256,27 @@ namespace telviza
         {
             Controls_uklid();
 
-            int intFile, PictureBox1_Delka, PictureBox1_Vyska;
-            PictureBox PictureBox1;
+            int intFile, sirkaObrazku, vyskaObrazku;
 
             extra_Button8.Visible = true;
 
-            PictureBox1_Delka = 620;
-            PictureBox1_Vyska = 4262;
+            sirkaObrazku = 620;
+            vyskaObrazku = 4262;
 
-            PictureBox1 = extra_PictureBox1;
-            PictureBox1.Location = new Point(1, 0);
-            PictureBox1.Size = new Size(PictureBox1_Delka, PictureBox1_Vyska);
-            PictureBox1.Image = Image.FromFile("rozhodnuti.jpg");
-            PictureBox1.BorderStyle = Module1.ladeniBorderStyle;
-            PictureBox1.Tag = "rozhodnuti.jpg";
-            PictureBox1.Visible = true;
-            PictureBox1 = null;
+            extra_PictureBox1.Location = new Point(1, 0);
+            extra_PictureBox1.Size = new Size(sirkaObrazku, vyskaObrazku);
+            extra_PictureBox1.Image = Image.FromFile("rozhodnuti.jpg");
+            extra_PictureBox1.BorderStyle = Module1.ladeniBorderStyle;
+            extra_PictureBox1.Tag = "rozhodnuti.jpg";
+            extra_PictureBox1.Visible = true;
 
             extra_Panel1.Controls.Add(extra_PictureBox1);
-            Panel Panel1 = extra_Panel1;
-            Panel1.Location = new Point(35, 147 + AutoScrollPosition.Y);
-            Panel1.Size = new Size(Module1.gbSirka, PictureBox1_Vyska);
-            Panel1.BorderStyle = Module1.ladeniBorderStyle;
-            Panel1.Visible = true;
-            Panel1 = null;
+            extra_Panel1.Location = new Point(35, 147 + AutoScrollPosition.Y);
+            extra_Panel1.Size = new Size(Module1.gbSirka, vyskaObrazku);
+            extra_Panel1.BorderStyle = Module1.ladeniBorderStyle;
+            extra_Panel1.Visible = true;
 
-            Module1.zapatiMinY = checked(147 + PictureBox1_Vyska);
+            Module1.zapatiMinY = checked(147 + vyskaObrazku);
             panelUsporadani();
 
             Module1.tiskFormulare = "rozhodnuti";
@@ -290,8 +284,7 @@ namespace telviza
             FileSystem.FileOpen(intFile, Module1.tiskFile, OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
             Tisk.controlTisk(intFile, extra_PictureBox1, 0);
 
-            int[] argarrFile = new int[] { intFile };
-            FileSystem.FileClose(argarrFile);
+            FileSystem.FileClose(intFile);
         }
 
         public void justify_LinkLabel(LinkLabel ll)
@@ -324,8 +317,8 @@ namespace telviza
             do
             {
                 konec = x;
-                x = checked(text ?? "").IndexOf(" ", checked(start - 1)) + 1;
-                d = checked(text ?? "").IndexOf("\n", checked(start - 1)) + 1;
+                x = (text ?? "").IndexOf(" ", checked(start - 1)) + 1;
+                d = (text ?? "").IndexOf("\n", checked(start - 1)) + 1;
                 if (d != 0 & d < x)
                 {
                     x = d;
@@ -335,35 +328,35 @@ namespace telviza
                 slovo = zbyva;
                 if (x == 0)
                 {
-                    zbyva = checked(zbyva + Strings.Mid(text, start, checked(Strings.Len(text) - start + 1)));
+                    zbyva = zbyva + Strings.Mid(text, start, checked(Strings.Len(text) - start + 1));
                     ll.Text = zbyva;
-                    kopie_ToSave = checked(kopie_ToSave + zbyva);
+                    kopie_ToSave = kopie_ToSave + zbyva;
                 }
                 else
                 {
                     if (kopie == true)
                     {
-                        zbyva = checked(zbyva + Strings.Mid(text, start, checked(x - start + 1)));
-                        kopie_ToSave = checked(kopie_ToSave + zbyva);
+                        zbyva = zbyva + Strings.Mid(text, start, checked(x - start + 1));
+                        kopie_ToSave = kopie_ToSave + zbyva;
                         zbyva = "";
                         kopie = false;
                     }
                     else
                     {
-                        zbyva = checked(zbyva + Strings.Mid(text, start, checked(x - start + 1)));
+                        zbyva = zbyva + Strings.Mid(text, start, checked(x - start + 1));
                         ll.Text = zbyva;
                         if (ll.Width > width)
                         {
                             y = 1;
-                            string carka;
+                            string znak;
 
                             if (firstLine == true)
                             {
-                                carka = checked(Strings.Mid(slovo, y, 1));
-                                while ((carka) == " ")
+                                znak = Strings.Mid(slovo, y, 1);
+                                while (znak == " ")
                                 {
                                     y = checked(y + 1);
-                                    carka = Strings.Mid(slovo, y, 1);
+                                    znak = Strings.Mid(slovo, y, 1);
                                 }
                             }
 
@@ -382,11 +375,11 @@ namespace telviza
                                     y = 1;
                                     if (firstLine == true)
                                     {
-                                        carka = checked(Strings.Mid(slovo, y, 1));
-                                        while (carka == " ")
+                                        znak = Strings.Mid(slovo, y, 1);
+                                        while (znak == " ")
                                         {
                                             y = checked(y + 1);
-                                            carka = Strings.Mid(slovo, y, 1);
+                                            znak = Strings.Mid(slovo, y, 1);
                                         }
                                     }
                                     if (y < 4)
@@ -397,18 +390,16 @@ namespace telviza
                                 else
                                 {
                                     zapis = slovo;
-                                    slovo = checked(Strings.Mid(slovo, 1, pozice) + Strings.Mid(slovo, pozice, checked(Strings.Len(slovo) - pozice + 1)));
+                                    slovo = Strings.Mid(slovo, 1, pozice) + Strings.Mid(slovo, pozice, checked(Strings.Len(slovo) - pozice + 1));
                                     for (int t = 0, loopTo = checked(ll.Links.Count - 1); t <= loopTo; t++)
                                     {
                                         if (checked(mezera + pozice) < ll.Links[t].Start)
                                         {
-                                            LinkLabel.Link link = ll.Links[t];
-                                            link.Start = checked(link.Start + 1);
+                                            ll.Links[t].Start = checked(ll.Links[t].Start + 1);
                                         }
                                         if (checked(ll.Links[t].Start < mezera + pozice & mezera + pozice < ll.Links[t].Start + ll.Links[t].Length))
                                         {
-                                            LinkLabel.Link link = ll.Links[t];
-                                            link.Length = checked(link.Length + 1);
+                                            ll.Links[t].Length = checked(ll.Links[t].Length + 1);
                                         }
                                     }
 
@@ -421,16 +412,14 @@ namespace telviza
                             {
                                 if (checked(mezera + pozice) < ll.Links[t].Start)
                                 {
-                                    LinkLabel.Link link = ll.Links[t];
-                                    link.Start = checked(link.Start - 1);
+                                    ll.Links[t].Start = checked(ll.Links[t].Start - 1);
                                 }
                                 if (checked(ll.Links[t].Start < mezera + pozice & mezera + pozice < ll.Links[t].Start + ll.Links[t].Length))
                                 {
-                                    LinkLabel.Link link = ll.Links[t];
-                                    link.Length = checked(link.Length - 1);
+                                    ll.Links[t].Length = checked(ll.Links[t].Length - 1);
                                 }
                             }
-                            kopie_ToSave = checked(kopie_ToSave + zapis);
+                            kopie_ToSave = kopie_ToSave + zapis;
                             zbyva = "";
                             x = konec;
                             firstLine = false;
@@ -457,23 +446,17 @@ namespace telviza
 
         private void MenuItem21_Click(object sender, System.EventArgs e)
         {
-            int x, y, spinka, spinka_Y;
-            Panel Panel1;
-            Button Button1, Button2;
+            int mezera, poziceY;
 
             if ((Module1.tiskFormulare ?? "") == "privitani")
             {
-                Label Label1 = extra_Label1;
-                Label1.Location = new Point(0, 0);
-                Label1.Size = new Size(16, 16);
-                Label1.Visible = false;
-                Label1 = null;
+                extra_Label1.Location = new Point(0, 0);
+                extra_Label1.Size = new Size(16, 16);
+                extra_Label1.Visible = false;
 
-                Label lbl_OverPrivitani = extra_Label2;
-                lbl_OverPrivitani.Location = new Point(0, 0);
-                lbl_OverPrivitani.Size = new Size(16, 16);
-                lbl_OverPrivitani.Visible = false;
-                lbl_OverPrivitani = null;
+                extra_Label2.Location = new Point(0, 0);
+                extra_Label2.Size = new Size(16, 16);
+                extra_Label2.Visible = false;
             }
 
             Controls_uklid();
@@ -486,72 +469,64 @@ namespace telviza
 
             extra_Button8.Visible = false;
 
-            y = 0;
-            x = 16;
-            spinka = 120;
-            spinka_Y = 25;
+            poziceY = 0;
+            mezera = 16;
 
-            Button2 = extra_Button3;
-            Button2.Location = new Point(40, 110);
-            Button2.Size = new Size(spinka, spinka_Y);
-            Button2.Font = new Font(Module1.fontFamilyName, Module1.fontEmSize, FontStyle.Bold, Module1.fontUnit);
-            Button2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            Button2.Text = "Spustit test";
-            Button2.BackColor = Color.FromArgb(56, 201, 126);
-            Button2.BringToFront();
-            Button2.Visible = true;
-            Button2 = null;
+            extra_Button3.Location = new Point(40, 110);
+            extra_Button3.Size = new Size(Module1.sirkaButton, Module1.vyskaButton);
+            extra_Button3.Font = new Font(Module1.fontFamilyName, Module1.fontEmSize, FontStyle.Bold, Module1.fontUnit);
+            extra_Button3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            extra_Button3.Text = "Spustit test";
+            extra_Button3.BackColor = Color.FromArgb(56, 201, 126);
+            extra_Button3.BringToFront();
+            extra_Button3.Visible = true;
             extra_Panel4.Controls.Add(extra_Button3);
 
-            uvodLinkLabel(ref y, extra_LinkLabel1, "     Tento program je určen organizačním jednotkám Vzorového spolku Příklad na přezkoušení uchazečů pro získání kvalifikace pro vydání prvního rybářského lístku ve smyslu § 10 odst. 3 vyhlášky č. 197/2004 Sb., v platném znění k zákonu o rybářství č. 99/2004 Sb. a zároveň žadatelů o přijetí za člena VSP. Současně může sloužit i široké veřejnosti k přípravě na přezkoušení a k prověření svých znalostí. Oprávněním k zabezpečení výuky, přezkoušení a vystavení osvědčení o získání kvalifikačních předpokladů pro vydání prvního rybářského lístku byly pověřeny organizační jednoty VSP na základě rozhodnutí MZe ČR z 14. října 2020.", 592, 35);
-            y = checked(y + x);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel1, "     Tento program je určen organizačním jednotkám Vzorového spolku Příklad na přezkoušení uchazečů pro získání kvalifikace pro vydání prvního rybářského lístku ve smyslu § 10 odst. 3 vyhlášky č. 197/2004 Sb., v platném znění k zákonu o rybářství č. 99/2004 Sb. a zároveň žadatelů o přijetí za člena VSP. Současně může sloužit i široké veřejnosti k přípravě na přezkoušení a k prověření svých znalostí. Oprávněním k zabezpečení výuky, přezkoušení a vystavení osvědčení o získání kvalifikačních předpokladů pro vydání prvního rybářského lístku byly pověřeny organizační jednoty VSP na základě rozhodnutí MZe ČR z 14. října 2020.", 592, 35);
+            poziceY = checked(poziceY + mezera);
 
-            uvodLinkLabel(ref y, extra_LinkLabel2, "     Přezkoušení je řešeno formou testu. Jeden test obsahuje 25 otázek, které jsou programem náhodně vybírány ze souborů otázek tak, aby byla zajištěna co možná největší variabilita. Každá z otázek nabízí tři možné odpovědi, ale pouze jedna je správná. Otázky pro každý test jsou vybírány z těchto základních okruhů témat (dle přílohy č. 6 oddílu III vyhlášky č. 197/2004 Sb., v platném znění):", 0, 0);
-            y = checked(y + x);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel2, "     Přezkoušení je řešeno formou testu. Jeden test obsahuje 25 otázek, které jsou programem náhodně vybírány ze souborů otázek tak, aby byla zajištěna co možná největší variabilita. Každá z otázek nabízí tři možné odpovědi, ale pouze jedna je správná. Otázky pro každý test jsou vybírány z těchto základních okruhů témat (dle přílohy č. 6 oddílu III vyhlášky č. 197/2004 Sb., v platném znění):", 0, 0);
+            poziceY = checked(poziceY + mezera);
 
-            uvodLinkLabel(ref y, extra_LinkLabel3, "1. Základní znalosti z poznání ryb a vodních organizmů.", 3, 51);
-            uvodLinkLabel(ref y, extra_LinkLabel4, "2. Základní znalosti z biologie ryb a vodních organizmů.", 3, 52);
-            uvodLinkLabel(ref y, extra_LinkLabel5, "3. Základní znalosti způsobů lovu ryb.", 3, 34);
-            uvodLinkLabel(ref y, extra_LinkLabel6, "4. Základní znalosti o rybářském hospodaření v rybářských revírech.", 3, 63);
-            uvodLinkLabel(ref y, extra_LinkLabel7, "5. Základní znalosti zákona č. 99/2004 Sb., o rybníkářství, výkonu rybářského práva, rybářské stráži, ochraně mořských rybolovných zdrojů a o změně některých zákonů (zákon o rybářství), jeho prováděcí vyhlášky č. 197/2004 Sb. a Stanov VSP (které nejsou součástí přílohy č. 6 oddílu III vyhlášky č. 197/2004 Sb., v platném znění).", 3, 325);
-            y = checked(y + x);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel3, "1. Základní znalosti z poznání ryb a vodních organizmů.", 3, 51);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel4, "2. Základní znalosti z biologie ryb a vodních organizmů.", 3, 52);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel5, "3. Základní znalosti způsobů lovu ryb.", 3, 34);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel6, "4. Základní znalosti o rybářském hospodaření v rybářských revírech.", 3, 63);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel7, "5. Základní znalosti zákona č. 99/2004 Sb., o rybníkářství, výkonu rybářského práva, rybářské stráži, ochraně mořských rybolovných zdrojů a o změně některých zákonů (zákon o rybářství), jeho prováděcí vyhlášky č. 197/2004 Sb. a Stanov VSP (které nejsou součástí přílohy č. 6 oddílu III vyhlášky č. 197/2004 Sb., v platném znění).", 3, 325);
+            poziceY = checked(poziceY + mezera);
 
-            uvodLinkLabel(ref y, extra_LinkLabel8, "     Uchazeč má možnost ověřit své znalosti i procházením výše uvedených okruhů témat se soubory otázek. Po označení jedné z nabízených odpovědí, se mu přímo zobrazí, zda je jeho odpověď skutečně správná.\r\n\r\n     Po zodpovězení všech otázek testu zobrazí program vyhodnocení, ve kterém je uveden výsledek – prospěl x neprospěl a počet správných a špatných odpovědí. Pro úspěšné absolvovaní musí uchazeč zodpovědět minimálně 13 otázek z 25. Uchazeč má zároveň možnost zpětné kontroly správnosti svých odpovědí. Ve znovu zobrazeném testu jsou vyznačeny správné odpovědi podtržením a chybné červeně přeškrtnuty.\r\n\r\n     V rámci vyhodnocení je uchazeči nabídnuta možnost zopakování téhož testu nebo vyplnění nového. Zopakování testu je však pouze pro vlastní kontrolu, tento test se již nepovažuje za úspěšně absolvovanou zkoušku. Uchazeč který neprospěl má možnost absolvovat nový test.", 0, 0);
-            y = checked(y + x);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel8, "     Uchazeč má možnost ověřit své znalosti i procházením výše uvedených okruhů témat se soubory otázek. Po označení jedné z nabízených odpovědí, se mu přímo zobrazí, zda je jeho odpověď skutečně správná.\r\n\r\n     Po zodpovězení všech otázek testu zobrazí program vyhodnocení, ve kterém je uveden výsledek – prospěl x neprospěl a počet správných a špatných odpovědí. Pro úspěšné absolvovaní musí uchazeč zodpovědět minimálně 13 otázek z 25. Uchazeč má zároveň možnost zpětné kontroly správnosti svých odpovědí. Ve znovu zobrazeném testu jsou vyznačeny správné odpovědi podtržením a chybné červeně přeškrtnuty.\r\n\r\n     V rámci vyhodnocení je uchazeči nabídnuta možnost zopakování téhož testu nebo vyplnění nového. Zopakování testu je však pouze pro vlastní kontrolu, tento test se již nepovažuje za úspěšně absolvovanou zkoušku. Uchazeč který neprospěl má možnost absolvovat nový test.", 0, 0);
+            poziceY = checked(poziceY + mezera);
 
-            uvodLinkLabel(ref y, extra_LinkLabel9, "     Po absolvování testu má pořádající organizace možnost vytisknout protokol o absolvovaném testu a osvědčení o získané kvalifikaci pro vydání prvního rybářského lísku.", 0, 0);
-            y = checked(y + x);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel9, "     Po absolvování testu má pořádající organizace možnost vytisknout protokol o absolvovaném testu a osvědčení o získané kvalifikaci pro vydání prvního rybářského lísku.", 0, 0);
+            poziceY = checked(poziceY + mezera);
 
-            uvodLinkLabel(ref y, extra_LinkLabel10, "     V případě zájmu nabízí program také možnost tisku testů ve formátu pdf. Vytištěné testy mohou sloužit pro přezkoušení uchazečů písemnou formou. Na konci testu je vyhodnocení správných odpovědí.", 72, 3);
-            y = checked(y + x);
-            uvodLinkLabel(ref y, extra_LinkLabel11, "     Internetovou verzi testu rybářských znalostí můžete najít na internetových stránkách www.rz.example, kde budou k dispozici i aktualizace tohoto programu. Případné dotazy nebo připomínky zasílejte na e-mailovou adresu posta@rz.example.", 222, 16);
-            y = checked(y + x);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel10, "     V případě zájmu nabízí program také možnost tisku testů ve formátu pdf. Vytištěné testy mohou sloužit pro přezkoušení uchazečů písemnou formou. Na konci testu je vyhodnocení správných odpovědí.", 72, 3);
+            poziceY = checked(poziceY + mezera);
+            uvodLinkLabel(ref poziceY, extra_LinkLabel11, "     Internetovou verzi testu rybářských znalostí můžete najít na internetových stránkách www.rz.example, kde budou k dispozici i aktualizace tohoto programu. Případné dotazy nebo připomínky zasílejte na e-mailovou adresu posta@rz.example.", 222, 16);
+            poziceY = checked(poziceY + mezera);
 
-            Button1 = extra_Button4;
-            Button1.Location = checked(new Point((int)Math.Round((double)Module1.gbSirka / 2d - (double)spinka / 2d), y + x));
-            Button1.Size = new Size(spinka, spinka_Y);
-            Button1.Font = new Font(Module1.fontFamilyName, Module1.fontEmSize, FontStyle.Bold, Module1.fontUnit);
-            Button1.AutoEllipsis = false;
-            Button1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            Button1.Text = "Spustit test";
-            Button1.BackColor = Color.FromArgb(56, 201, 126);
-            Button1.Tag = 1;
-            Button1.Visible = true;
-            Button1 = null;
+            extra_Button4.Location = checked(new Point((int)Math.Round(Module1.gbSirka / 2d - Module1.sirkaButton / 2d), poziceY + mezera));
+            extra_Button4.Size = new Size(Module1.sirkaButton, Module1.vyskaButton);
+            extra_Button4.Font = new Font(Module1.fontFamilyName, Module1.fontEmSize, FontStyle.Bold, Module1.fontUnit);
+            extra_Button4.AutoEllipsis = false;
+            extra_Button4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            extra_Button4.Text = "Spustit test";
+            extra_Button4.BackColor = Color.FromArgb(56, 201, 126);
+            extra_Button4.Tag = 1;
+            extra_Button4.Visible = true;
             extra_Panel1.Controls.Add(extra_Button4);
-            y = checked(y + (spinka_Y + x));
+            poziceY = checked(poziceY + (Module1.vyskaButton + mezera));
 
-            Panel1 = extra_Panel1;
-            Panel1.Location = new Point(35, 147 + AutoScrollPosition.Y);
-            Panel1.Size = new Size(Module1.gbSirka, y);
-            Panel1.BackColor = System.Drawing.Color.Transparent;
-            Panel1.BorderStyle = Module1.ladeniBorderStyle;
-            Panel1.Cursor = Cursors.Default;
-            Panel1.BringToFront();
-            Panel1.Visible = true;
-            Panel1 = null;
+            extra_Panel1.Location = new Point(35, 147 + AutoScrollPosition.Y);
+            extra_Panel1.Size = new Size(Module1.gbSirka, poziceY);
+            extra_Panel1.BackColor = System.Drawing.Color.Transparent;
+            extra_Panel1.BorderStyle = Module1.ladeniBorderStyle;
+            extra_Panel1.Cursor = Cursors.Default;
+            extra_Panel1.BringToFront();
+            extra_Panel1.Visible = true;
 
-            Module1.zapatiMinY = checked(147 + y);
+            Module1.zapatiMinY = checked(147 + poziceY);
             panelUsporadani();
 
             Module1.tiskFormulare = "uvod";
