@@ -8,19 +8,19 @@ namespace telviza
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		private bool epbl = false;
+		private bool tahne = false;
 
 
-		private int mmpX;
+		private int mysStartX;
 
 
-		private int mmpY;
+		private int mysStartY;
 
 
-		private int eplX;
+		private int panelStartX;
 
 
-		private int eplY;
+		private int panelStartY;
 
 		private void uvodLinkLabel(ref int poziceY, LinkLabel linkLabel, string text, int linkStart, int linkDelka)
 		{
@@ -51,42 +51,34 @@ namespace telviza
 			{
 				extra_Panel2.Location = new Point(0, 0);
 				extra_Panel3.Location = new Point(480, 0);
-				Label label = extra_Label3;
-				label.Location = new Point(20, 20);
-				label.Size = new Size(200, 20);
-				label.Text = "K dizpozici jsou nove aktualizace.";
-				label.Font = new Font("Microsoft Sans Serif", 9, FontStyle.Bold, GraphicsUnit.Point);
-				label.TextAlign = ContentAlignment.MiddleCenter;
-				label.Visible = true;
-				label = null;
+				extra_Label3.Location = new Point(20, 20);
+				extra_Label3.Size = new Size(200, 20);
+				extra_Label3.Text = "K dizpozici jsou nove aktualizace.";
+				extra_Label3.Font = new Font(Module1.fontFamilyName, Module1.fontEmSize, FontStyle.Bold, Module1.fontUnit);
+				extra_Label3.TextAlign = ContentAlignment.MiddleCenter;
+				extra_Label3.Visible = true;
 				extra_Panel1.Controls.Add(extra_Label3);
-				Button button = extra_Button1;
-				button.Location = new Point(30, 60);
-				button.Size = new Size(80, 25);
-				button.Text = "Aktualizovat";
-				button.BackColor = Color.FromArgb(56, 201, 126);
-				button.Visible = true;
-				button = null;
+				extra_Button1.Location = new Point(30, 60);
+				extra_Button1.Size = new Size(80, Module1.vyskaButton);
+				extra_Button1.Text = "Aktualizovat";
+				extra_Button1.BackColor = Color.FromArgb(56, 201, 126);
+				extra_Button1.Visible = true;
 				extra_Panel1.Controls.Add(extra_Button1);
-				Button button2 = extra_Button2;
-				button2.Location = new Point(130, 60);
-				button2.Size = new Size(80, 25);
-				button2.Text = "Pokračovat";
-				button2.BackColor = Color.FromArgb(56, 201, 126);
-				button2.Visible = true;
-				button2 = null;
+				extra_Button2.Location = new Point(130, 60);
+				extra_Button2.Size = new Size(80, Module1.vyskaButton);
+				extra_Button2.Text = "Pokračovat";
+				extra_Button2.BackColor = Color.FromArgb(56, 201, 126);
+				extra_Button2.Visible = true;
 				extra_Panel1.Controls.Add(extra_Button2);
 				int width = 240;
 				int height = 105;
-				Panel panel = extra_Panel1;
-				panel.Location = new Point((int) Math.Round(this.Width / 2.0 - width / 2.0), 430);
-				panel.Size = new Size(width, height);
-				panel.BorderStyle = BorderStyle.Fixed3D;
-				panel.BackColor = Color.FromArgb(140, 212, 166);
-				panel.Cursor = Cursors.SizeAll;
-				panel.Visible = true;
-				panel.BringToFront();
-				panel = null;
+				extra_Panel1.Location = new Point((int) Math.Round(this.Width / 2.0 - width / 2.0), 430);
+				extra_Panel1.Size = new Size(width, height);
+				extra_Panel1.BorderStyle = BorderStyle.Fixed3D;
+				extra_Panel1.BackColor = Color.FromArgb(140, 212, 166);
+				extra_Panel1.Cursor = Cursors.SizeAll;
+				extra_Panel1.Visible = true;
+				extra_Panel1.BringToFront();
 			}
 			else
 			{
@@ -101,50 +93,47 @@ namespace telviza
 
 		private void extra_Panel1_MouseDown(object sender, MouseEventArgs e)
 		{
-			MouseButtons mouseButtons = e.Button;
-			if (mouseButtons == MouseButtons.Left)
+			if (e.Button == MouseButtons.Left)
 			{
-				epbl = true;
-				eplX = extra_Panel1.Location.X;
-				eplY = extra_Panel1.Location.Y;
-				mmpX = Control.MousePosition.X;
-				mmpY = Control.MousePosition.Y;
+				tahne = true;
+				panelStartX = extra_Panel1.Location.X;
+				panelStartY = extra_Panel1.Location.Y;
+				mysStartX = Control.MousePosition.X;
+				mysStartY = Control.MousePosition.Y;
 				this.Cursor = Cursors.SizeAll;
 			}
 		}
 		private void extra_Panel1_MouseMove(object sender, MouseEventArgs e)
 		{
-			int mmX = Control.MousePosition.X;
-			int mmY = Control.MousePosition.Y;
-			if (epbl == true)
+			int mysX = Control.MousePosition.X;
+			int mysY = Control.MousePosition.Y;
+			if (tahne == true)
 			{
-				int eplx = eplX + mmX - mmpX;
-				int eply = eplY + mmY - mmpY;
-				if (mmX < mmpX - eplX)
+				int noveX = panelStartX + mysX - mysStartX;
+				int noveY = panelStartY + mysY - mysStartY;
+				if (mysX < mysStartX - panelStartX)
 				{
-					eplx = 0;
+					noveX = 0;
 				}
-				if (mmX > this.Width - (eplX + extra_Panel1.Width - mmpX) - 8)
+				if (mysX > this.Width - (panelStartX + extra_Panel1.Width - mysStartX) - 8)
 				{
-					eplx = this.Width - extra_Panel1.Width - 8;
+					noveX = this.Width - extra_Panel1.Width - 8;
 				}
-				if (mmY < mmpY - eplY)
+				if (mysY < mysStartY - panelStartY)
 				{
-					eply = 0;
+					noveY = 0;
 				}
-				if (mmY > this.Height - (eplY + extra_Panel1.Height - mmpY) - 54)
+				if (mysY > this.Height - (panelStartY + extra_Panel1.Height - mysStartY) - 54)
 				{
-					eply = this.Height - extra_Panel1.Height - 54;
+					noveY = this.Height - extra_Panel1.Height - 54;
 				}
-				Panel panel = extra_Panel1;
-				panel.Location = new Point(eplx, eply);
-				panel = null;
+				extra_Panel1.Location = new Point(noveX, noveY);
 			}
 		}
 
 		private void extra_Panel1_MouseUp(object sender, MouseEventArgs e)
 		{
-			epbl = false;
+			tahne = false;
 			this.Cursor = Cursors.Default;
 		}
 
@@ -238,20 +227,20 @@ namespace telviza
 		}
 		private void extra_LinkLabel11_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			string oznamovadlo = Reg.mailto();
-			if (oznamovadlo == "")
+			string prikaz = Reg.mailto();
+			if (prikaz == "")
 			{
 				MessageBox.Show("Není nainstalován poštovní program.");
 				return;
 			}
-			oznamovadlo = oznamovadlo.Replace("%1", "mailto:kontakt@mail.example");
-			int ret = Interaction.Shell(oznamovadlo, AppWinStyle.NormalFocus, false, -1);
+			prikaz = prikaz.Replace("%1", "mailto:kontakt@mail.example");
+			Interaction.Shell(prikaz, AppWinStyle.NormalFocus, false, -1);
 		}
 
 		private void extra_LinkLabel12_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			int ix = Conversions.ToInteger(e.Link.LinkData);
-			Module1.pdf("./pdf/" + Module1.testpdf[ix - 1], 1);
+			int cislo = Conversions.ToInteger(e.Link.LinkData);
+			Module1.pdf("./pdf/" + Module1.testpdf[cislo - 1], 1);
 		}
 
 		public void panelUsporadani()
@@ -263,11 +252,9 @@ namespace telviza
 				extra_Panel7.Location = new Point(this.Width - 40 - 26 + AutoScrollPosition.X, this.Height - 40 - 54 + AutoScrollPosition.Y);
 				extra_Panel8.Size = new Size(40, this.Height - 40 - 54 - 147 + AutoScrollPosition.Y);
 				extra_Panel9.Size = new Size(40, this.Height - 40 - 54 - 147 + AutoScrollPosition.Y);
-				VScrollBar vScrollBar1 = VScrollBar1;
-				vScrollBar1.Location = new Point(this.Width - 26 + AutoScrollPosition.X, 0);
-				vScrollBar1.Size = new Size(18, this.Height - 54 + AutoScrollPosition.Y);
-				vScrollBar1.Visible = true;
-				vScrollBar1 = null;
+				VScrollBar1.Location = new Point(this.Width - 26 + AutoScrollPosition.X, 0);
+				VScrollBar1.Size = new Size(18, this.Height - 54 + AutoScrollPosition.Y);
+				VScrollBar1.Visible = true;
 			}
 			else
 			{
@@ -276,94 +263,70 @@ namespace telviza
 				extra_Panel7.Location = new Point(this.Width - 40 - 26 + AutoScrollPosition.X, Module1.zapatiMinY + AutoScrollPosition.Y);
 				extra_Panel8.Size = new Size(40, Module1.zapatiMinY - 147);
 				extra_Panel9.Size = new Size(40, Module1.zapatiMinY - 147);
-				VScrollBar vScrollBar3 = VScrollBar1;
-				vScrollBar3.Location = new Point(0, 0);
-				vScrollBar3.Size = new Size(18, 18);
-				vScrollBar3.Visible = false;
-				vScrollBar3 = null;
+				VScrollBar1.Location = new Point(0, 0);
+				VScrollBar1.Size = new Size(18, 18);
+				VScrollBar1.Visible = false;
 			}
 			AutoScrollPosition = new Point(0, 0);
 		}
 		public void panelUsporadaniZacatek()
 		{
-			Form1 form = this;
-			Button button8 = extra_Button8;
-			button8.Location = new Point(150, 110);
-			button8.Size = new Size(120, 25);
-			button8.Font = new Font(Module1.fontFamilyName, Module1.fontEmSize, FontStyle.Bold, Module1.fontUnit);
-			button8.TextAlign = ContentAlignment.MiddleCenter;
-			button8.Text = "Úvod";
-			button8.BackColor = Color.FromArgb(135, 200, 166);
-			button8.BringToFront();
-			button8.Visible = false;
-			button8 = null;
+			extra_Button8.Location = new Point(150, 110);
+			extra_Button8.Size = new Size(Module1.sirkaButton, Module1.vyskaButton);
+			extra_Button8.Font = new Font(Module1.fontFamilyName, Module1.fontEmSize, FontStyle.Bold, Module1.fontUnit);
+			extra_Button8.TextAlign = ContentAlignment.MiddleCenter;
+			extra_Button8.Text = "Úvod";
+			extra_Button8.BackColor = Color.FromArgb(135, 200, 166);
+			extra_Button8.BringToFront();
+			extra_Button8.Visible = false;
 
-			Panel panel2 = extra_Panel2;
-			panel2.Controls.Add(extra_Button8);
-			panel2.Size = new Size(480, 147);
-			panel2.BackgroundImage = Image.FromFile("zahlavi1.jpg");
-			panel2.BorderStyle = Module1.ladeniBorderStyle;
-			panel2.Visible = true;
-			panel2 = null;
+			extra_Panel2.Controls.Add(extra_Button8);
+			extra_Panel2.Size = new Size(480, 147);
+			extra_Panel2.BackgroundImage = Image.FromFile("zahlavi1.jpg");
+			extra_Panel2.BorderStyle = Module1.ladeniBorderStyle;
+			extra_Panel2.Visible = true;
 
-			Panel panel3 = extra_Panel3;
-			panel3.Size = new Size(this.Width - 480 - 194 - 26, 147);
-			panel3.BackgroundImage = Image.FromFile("zahlavi2.jpg");
-			panel3.BorderStyle = Module1.ladeniBorderStyle;
-			panel3.Visible = true;
-			panel3 = null;
+			extra_Panel3.Size = new Size(this.Width - 480 - 194 - 26, 147);
+			extra_Panel3.BackgroundImage = Image.FromFile("zahlavi2.jpg");
+			extra_Panel3.BorderStyle = Module1.ladeniBorderStyle;
+			extra_Panel3.Visible = true;
 
-			Panel panel4 = extra_Panel4;
-			panel4.Location = new Point(this.Width - 194 - 26, AutoScrollPosition.Y);
-			panel4.Size = new Size(194, 147);
-			panel4.BackgroundImage = Image.FromFile("zahlavi3.jpg");
-			panel4.BorderStyle = Module1.ladeniBorderStyle;
-			panel4.Visible = true;
-			panel4 = null;
+			extra_Panel4.Location = new Point(this.Width - 194 - 26, AutoScrollPosition.Y);
+			extra_Panel4.Size = new Size(194, 147);
+			extra_Panel4.BackgroundImage = Image.FromFile("zahlavi3.jpg");
+			extra_Panel4.BorderStyle = Module1.ladeniBorderStyle;
+			extra_Panel4.Visible = true;
 
-			Panel panel5 = extra_Panel5;
-			panel5.Location = new Point(0, Module1.zapatiMinY + AutoScrollPosition.Y);
-			panel5.Size = new Size(40, 40);
-			panel5.BackgroundImage = Image.FromFile("zapati1.jpg");
-			panel5.BorderStyle = Module1.ladeniBorderStyle;
-			panel5.Visible = true;
-			panel5 = null;
+			extra_Panel5.Location = new Point(0, Module1.zapatiMinY + AutoScrollPosition.Y);
+			extra_Panel5.Size = new Size(40, 40);
+			extra_Panel5.BackgroundImage = Image.FromFile("zapati1.jpg");
+			extra_Panel5.BorderStyle = Module1.ladeniBorderStyle;
+			extra_Panel5.Visible = true;
 
-			Panel panel6 = extra_Panel6;
-			panel6.Size = new Size(this.Width - 40 - 40 - 26, 40);
-			panel6.BackgroundImage = Image.FromFile("zapati2.jpg");
-			panel6.BorderStyle = Module1.ladeniBorderStyle;
-			panel6.Visible = true;
-			panel6 = null;
+			extra_Panel6.Size = new Size(this.Width - 40 - 40 - 26, 40);
+			extra_Panel6.BackgroundImage = Image.FromFile("zapati2.jpg");
+			extra_Panel6.BorderStyle = Module1.ladeniBorderStyle;
+			extra_Panel6.Visible = true;
 
-			Panel panel7 = extra_Panel7;
-			panel7.Size = new Size(40, 40);
-			panel7.BackgroundImage = Image.FromFile("zapati3.jpg");
-			panel7.BorderStyle = Module1.ladeniBorderStyle;
-			panel7.Visible = true;
-			panel7 = null;
+			extra_Panel7.Size = new Size(40, 40);
+			extra_Panel7.BackgroundImage = Image.FromFile("zapati3.jpg");
+			extra_Panel7.BorderStyle = Module1.ladeniBorderStyle;
+			extra_Panel7.Visible = true;
 
-			Panel panel8 = extra_Panel8;
-			panel8.Location = new Point(0, 147 + AutoScrollPosition.Y);
-			panel8.BackgroundImage = Image.FromFile("boky1.jpg");
-			panel8.BorderStyle = Module1.ladeniBorderStyle;
-			panel8.Visible = true;
-			panel8 = null;
+			extra_Panel8.Location = new Point(0, 147 + AutoScrollPosition.Y);
+			extra_Panel8.BackgroundImage = Image.FromFile("boky1.jpg");
+			extra_Panel8.BorderStyle = Module1.ladeniBorderStyle;
+			extra_Panel8.Visible = true;
 
-			Panel panel9 = extra_Panel9;
-			panel9.Location = new Point(this.Width - 40 - 26, 147 + AutoScrollPosition.Y);
-			panel9.BackgroundImage = Image.FromFile("boky2.jpg");
-			panel9.BorderStyle = Module1.ladeniBorderStyle;
-			panel9.Visible = true;
-			panel9 = null;
-			VScrollBar vScrollBar1 = VScrollBar1;
-			vScrollBar1.Enabled = false;
-			vScrollBar1 = null;
-			form.BackgroundImage = Image.FromFile("blank.gif");
-			form.AutoScrollPosition = new Point(0, 0);
-			form.MaximumSize = new Size(0, 0);
-			form.MaximizeBox = true;
-			form = null;
+			extra_Panel9.Location = new Point(this.Width - 40 - 26, 147 + AutoScrollPosition.Y);
+			extra_Panel9.BackgroundImage = Image.FromFile("boky2.jpg");
+			extra_Panel9.BorderStyle = Module1.ladeniBorderStyle;
+			extra_Panel9.Visible = true;
+			VScrollBar1.Enabled = false;
+			BackgroundImage = Image.FromFile("blank.gif");
+			AutoScrollPosition = new Point(0, 0);
+			MaximumSize = new Size(0, 0);
+			MaximizeBox = true;
 
 
 		}
