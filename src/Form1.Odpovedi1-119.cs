@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
@@ -10,35 +9,16 @@ namespace telviza
     {
         public void Controls_uklid()
         {
-            Control o;
-            Size size;
-            Point point;
-            Panel extra_Panel1;
-            IEnumerator enumerator = default(IEnumerator);
-            try
+            foreach (Control o in extra_Panel1.Controls)
             {
-                enumerator = this.extra_Panel1.Controls.GetEnumerator();
-                while (enumerator.MoveNext())
-                {
-                    o = (Control)enumerator.Current;
-                    o.Visible = false;
-                    if (Operators.CompareString(o.GetType().Name, "Panel", false) == 0)
-                        o.Controls.Clear();
-                }
+                o.Visible = false;
+                if (Operators.CompareString(o.GetType().Name, "Panel", false) == 0)
+                    o.Controls.Clear();
             }
-            finally
-            {
-                if (enumerator is IDisposable)
-                    ((IDisposable)enumerator).Dispose();
-            }
-            extra_Panel1 = this.extra_Panel1;
             extra_Panel1.Visible = false;
-            point = new Point(0, 0);
-            extra_Panel1.Location = point;
-            size = new Size(16, 16);
-            extra_Panel1.Size = size;
+            extra_Panel1.Location = new Point(0, 0);
+            extra_Panel1.Size = new Size(16, 16);
             extra_Panel1.Controls.Clear();
-            extra_Panel1 = null;
         }
 
         private void RadioButton1_CheckedChanged(object sender, EventArgs e)

@@ -602,8 +602,8 @@ namespace telviza
     {
       MenuItem11.Enabled = false;
       otazky_tema(999, 0, null, null);
-      ((Control)extra_Button6).Enabled = false;
-      ((Control)extra_Button6).BackColor = Color.WhiteSmoke;
+      extra_Button6.Enabled = false;
+      extra_Button6.BackColor = Color.WhiteSmoke;
     }
   }
 }
