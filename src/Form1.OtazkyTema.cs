@@ -16,10 +16,10 @@ namespace telviza
             int posledni;
             Label lbOtazka = null, lbPopis = null, lbA = null, lbB = null, lbC = null;
             string imageName = null;
-            string[][] avd3 = null;
-            string[][][] r1 = null, r2 = null;
+            string[][] obrazky = null;
+            string[][][] odpovedi = null;
             int okraj = 0;
-            string[][] odpovedi = null;
+            string[][] otazky = null;
             Panel panel = null;
             PictureBox pic1 = null, pic2 = null;
             int top = 0;
@@ -28,7 +28,7 @@ namespace telviza
             string[][] spravne = null;
             string[] otazkyTemat = null;
             int[][] vyber = null;
-            int pocetZnaku;
+            int vyskaZnaku;
             int pocitadlo, otazkaVTematu, tema, cisloOtazkyNalezeno, poradiTematu;
 
             extra_Button8.Visible = true;
@@ -48,13 +48,13 @@ namespace telviza
             else
             {
                 Controls_uklid();
-                pocetZnaku = 20;
-                Module1.nacteni_otazek(ref otazkyTemat, ref odpovedi, ref r1, ref r2, ref spravne, ref avd3);
+                vyskaZnaku = 20;
+                Module1.nacteni_otazek(ref otazkyTemat, ref otazky, ref odpovedi, ref spravne, ref obrazky);
                 Module1.pocetOtazek = 0;
                 if (t == 999)
                 {
                     Module1.tiskFormulare = "test";
-                    Module1.nahodny_vyber_otazek(ref vyber, otazkyTemat, odpovedi);
+                    Module1.nahodny_vyber_otazek(ref vyber, otazkyTemat, otazky);
                     for (tema = 0; tema <= Information.UBound(vyber, 1); tema++)
                     {
                         Module1.pocetOtazek = Module1.pocetOtazek + Information.UBound(vyber[tema], 1) + 1;
@@ -62,7 +62,7 @@ namespace telviza
                     Module1.pocetOtazek = Module1.pocetOtazek - 1;
 
                     extra_Label1.Location = new Point(0, top);
-                    extra_Label1.Size = new Size(Module1.gbSirka, pocetZnaku * 5);
+                    extra_Label1.Size = new Size(Module1.gbSirka, vyskaZnaku * 5);
                     extra_Label1.Text = "Test\r\nna přezkoušení uchazečů pro získaní kvalifikace\r\npro vydání prvního rybářského lístku\r\na přijetí za člena ČRS";
                     extra_Label1.Font = new Font("Times New Roman", 14f, FontStyle.Bold, Module1.fontUnit);
                     extra_Label1.TextAlign = ContentAlignment.MiddleCenter;
@@ -74,10 +74,10 @@ namespace telviza
                 else
                 {
                     Module1.tiskFormulare = "otazky";
-                    Module1.pocetOtazek = Information.UBound(odpovedi[t], 1);
+                    Module1.pocetOtazek = Information.UBound(otazky[t], 1);
                     if (t == 4)
                     {
-                        Module1.pocetOtazek = Module1.pocetOtazek + Information.UBound(odpovedi[t + 1], 1) + 1;
+                        Module1.pocetOtazek = Module1.pocetOtazek + Information.UBound(otazky[t + 1], 1) + 1;
                     }
 
                     extra_Label1.Location = new Point(0, top);
@@ -85,8 +85,8 @@ namespace telviza
                     extra_Label1.AutoSize = true;
                     pocetRadku = pocetRadkuLabel(Module1.gbSirka, extra_Label1, otazkyTemat[t]);
                     extra_Label1.AutoSize = false;
-                    top = (int)Math.Round(top + (pocetZnaku * pocetRadku * 1.5 + pocetZnaku));
-                    extra_Label1.Size = new Size(Module1.gbSirka, (int)Math.Round(pocetZnaku * pocetRadku * 1.5));
+                    top = (int)Math.Round(top + (vyskaZnaku * pocetRadku * 1.5 + vyskaZnaku));
+                    extra_Label1.Size = new Size(Module1.gbSirka, (int)Math.Round(vyskaZnaku * pocetRadku * 1.5));
                     extra_Label1.Text = otazkyTemat[t];
                     extra_Label1.Font = new Font("Times New Roman", 14f, FontStyle.Bold, Module1.fontUnit);
                     extra_Label1.TextAlign = ContentAlignment.MiddleCenter;
@@ -2784,21 +2784,21 @@ namespace telviza
                             break;
                     }
                     otazka(cisloSouboru, ref top, panel, lbOtazka, lbPopis, lbA, lbB, lbC, rbA, rbB, rbC, pic1, pic2, t, poradi + 1,
-                        odpovedi[tema][vyber[tema][otazkaVTematu]], r2[tema][vyber[tema][otazkaVTematu]],
-                        spravne[tema][vyber[tema][otazkaVTematu]], avd3[tema][vyber[tema][otazkaVTematu]]);
+                        otazky[tema][vyber[tema][otazkaVTematu]], odpovedi[tema][vyber[tema][otazkaVTematu]],
+                        spravne[tema][vyber[tema][otazkaVTematu]], obrazky[tema][vyber[tema][otazkaVTematu]]);
                 }
                 else
                 {
                     poradiTematu = t;
                     cisloOtazkyNalezeno = poradi;
-                    if (poradi > Information.UBound(odpovedi[t], 1))
+                    if (poradi > Information.UBound(otazky[t], 1))
                     {
                         poradiTematu = t + 1;
-                        cisloOtazkyNalezeno = poradi - Information.UBound(odpovedi[t], 1) - 1;
+                        cisloOtazkyNalezeno = poradi - Information.UBound(otazky[t], 1) - 1;
                     }
                     otazka(cisloSouboru, ref top, panel, lbOtazka, lbPopis, lbA, lbB, lbC, rbA, rbB, rbC, pic1, pic2, poradiTematu, poradi + 1,
-                        odpovedi[poradiTematu][cisloOtazkyNalezeno], r2[poradiTematu][cisloOtazkyNalezeno],
-                        spravne[poradiTematu][cisloOtazkyNalezeno], avd3[poradiTematu][cisloOtazkyNalezeno]);
+                        otazky[poradiTematu][cisloOtazkyNalezeno], odpovedi[poradiTematu][cisloOtazkyNalezeno],
+                        spravne[poradiTematu][cisloOtazkyNalezeno], obrazky[poradiTematu][cisloOtazkyNalezeno]);
                 }
             }
 

@@ -50,12 +50,12 @@ internal sealed class Module1 {
     /// <summary>
     /// Reads the question bank (UTF-8, one bracketed tag per line: [Tema]title, then per question
     /// [Otazka], [A], [B], [C], [Spravna]a|b|c, [Obrazek]name without ".jpg" or empty). Per set:
-    /// otazkyTemat[set] the title, odpovedi[set][q] the question, r2[set][q] its answers a, b, c,
-    /// spravne[set][q] the right letter, avd3[set][q] the picture.
+    /// otazkyTemat[set] the title, otazky[set][q] the question, odpovedi[set][q] its answers a, b, c,
+    /// spravne[set][q] the right letter, obrazky[set][q] the picture.
     /// </summary>
-    public static void nacteni_otazek(ref string[] otazkyTemat, ref string[][] odpovedi, ref string[][][] r1, ref string[][][] r2, ref string[][] spravne, ref string[][] avd3) {
+    public static void nacteni_otazek(ref string[] otazkyTemat, ref string[][] otazky, ref string[][][] odpovedi, ref string[][] spravne, ref string[][] obrazky) {
         List<string> temata = new List<string>();
-        List<List<string>> otazky = new List<List<string>>(), obrazky = new List<List<string>>(), pismena = new List<List<string>>();
+        List<List<string>> textyOtazek = new List<List<string>>(), jmenaObrazku = new List<List<string>>(), pismena = new List<List<string>>();
         List<List<string[]>> moznosti = new List<List<string[]>>();
         int sada = -1, otazka = -1;
         foreach (string radek in File.ReadAllLines(otazkyFile, Encoding.UTF8)) {
@@ -66,18 +66,18 @@ internal sealed class Module1 {
             switch (znacka) {
                 case "Tema":
                     temata.Add(hodnota);
-                    otazky.Add(new List<string>());
+                    textyOtazek.Add(new List<string>());
                     moznosti.Add(new List<string[]>());
                     pismena.Add(new List<string>());
-                    obrazky.Add(new List<string>());
+                    jmenaObrazku.Add(new List<string>());
                     sada++;
                     break;
                 case "Otazka":
-                    otazky[sada].Add(hodnota);
+                    textyOtazek[sada].Add(hodnota);
                     moznosti[sada].Add(new string[3]);
                     pismena[sada].Add("");
-                    obrazky[sada].Add("");
-                    otazka = otazky[sada].Count - 1;
+                    jmenaObrazku[sada].Add("");
+                    otazka = textyOtazek[sada].Count - 1;
                     break;
                 case "A":
                 case "B":
@@ -88,38 +88,38 @@ internal sealed class Module1 {
                     pismena[sada][otazka] = hodnota;
                     break;
                 case "Obrazek":
-                    obrazky[sada][otazka] = hodnota;
+                    jmenaObrazku[sada][otazka] = hodnota;
                     break;
             }
         }
         otazkyTemat = temata.ToArray();
-        odpovedi = otazky.Select(o => o.ToArray()).ToArray();
-        r2 = moznosti.Select(o => o.ToArray()).ToArray();
+        otazky = textyOtazek.Select(o => o.ToArray()).ToArray();
+        odpovedi = moznosti.Select(o => o.ToArray()).ToArray();
         spravne = pismena.Select(o => o.ToArray()).ToArray();
-        avd3 = obrazky.Select(o => o.ToArray()).ToArray();
+        obrazky = jmenaObrazku.Select(o => o.ToArray()).ToArray();
     }
 
     /// <summary>
     /// Draws the 25 questions of a test: spread over all sets as evenly as their sizes allow, the
     /// questions of a set drawn at random without repeats; vyber[set] holds indices into
-    /// odpovedi[set].
+    /// otazky[set].
     /// </summary>
-    public static void nahodny_vyber_otazek(ref int[][] vyber, string[] otazkyTemat, string[][] odpovedi) {
-        int[] pocet = new int[odpovedi.Length];
+    public static void nahodny_vyber_otazek(ref int[][] vyber, string[] otazkyTemat, string[][] otazky) {
+        int[] pocet = new int[otazky.Length];
         int tema, i;
         for (i = 0; i < 25; i++) {
             // dalsi otazka pripadne nahodnemu z temat, ktera jich maji zatim nejmene
             List<int> kandidati = new List<int>();
-            for (tema = 0; tema < odpovedi.Length; tema++) {
-                if (pocet[tema] >= odpovedi[tema].Length) continue;
+            for (tema = 0; tema < otazky.Length; tema++) {
+                if (pocet[tema] >= otazky[tema].Length) continue;
                 if (kandidati.Count > 0 && pocet[tema] < pocet[kandidati[0]]) kandidati.Clear();
                 if (kandidati.Count == 0 || pocet[tema] == pocet[kandidati[0]]) kandidati.Add(tema);
             }
             pocet[kandidati[nahoda.Next(kandidati.Count)]]++;
         }
-        vyber = new int[odpovedi.Length][];
-        for (tema = 0; tema < odpovedi.Length; tema++) {
-            int[] poradi = Enumerable.Range(0, odpovedi[tema].Length).ToArray();
+        vyber = new int[otazky.Length][];
+        for (tema = 0; tema < otazky.Length; tema++) {
+            int[] poradi = Enumerable.Range(0, otazky[tema].Length).ToArray();
             for (i = 0; i < pocet[tema]; i++) {
                 int j = nahoda.Next(i, poradi.Length);
                 int pom = poradi[i];

@@ -10,13 +10,12 @@ namespace telviza.Tests
     public class OtazkyTests
     {
         string[] temata;
-        string[][] odpovedi, spravne, obrazky;
-        string[][][] r2;
+        string[][] otazkyBanky, spravne, obrazky;
+        string[][][] odpovediBanky;
 
         void nactiBanku()
         {
-            string[][][] r1 = null;
-            Module1.nacteni_otazek(ref temata, ref odpovedi, ref r1, ref r2, ref spravne, ref obrazky);
+            Module1.nacteni_otazek(ref temata, ref otazkyBanky, ref odpovediBanky, ref spravne, ref obrazky);
         }
 
         static Label textVolby(Form1 okno, int otazka, int pismeno)
@@ -46,13 +45,13 @@ namespace telviza.Tests
             using (Form1 okno = Pomocnik.spustDoUvodu())
             {
                 okno.MenuItem6.PerformClick();
-                Assert.Equal(odpovedi[4].Concat(odpovedi[5]), otazkyNaObrazovce(okno));
+                Assert.Equal(otazkyBanky[4].Concat(otazkyBanky[5]), otazkyNaObrazovce(okno));
 
                 Pomocnik.klikni(okno.extra_LinkLabel3);
                 Assert.Equal("otazky", Module1.tiskFormulare);
                 Assert.Equal(temata[0], okno.extra_Label1.Text);
-                Assert.Equal(odpovedi[0], otazkyNaObrazovce(okno));
-                Assert.Equal(r2[0][1][2], textVolby(okno, 1, 2).Text);
+                Assert.Equal(otazkyBanky[0], otazkyNaObrazovce(okno));
+                Assert.Equal(odpovediBanky[0][1][2], textVolby(okno, 1, 2).Text);
 
                 int spravna = "abc".IndexOf((string)Pomocnik.volba(okno, 0, 0).Tag);
                 Pomocnik.volba(okno, 0, spravna).PerformClick();
@@ -81,7 +80,7 @@ namespace telviza.Tests
                 Assert.Equal("test", Module1.tiskFormulare);
                 string[] prvni = otazkyNaObrazovce(okno);
                 Assert.Equal(25, prvni.Distinct().Count());
-                Assert.All(odpovedi, sada => Assert.Contains(sada, prvni.Contains));
+                Assert.All(otazkyBanky, sada => Assert.Contains(sada, prvni.Contains));
                 Assert.False(okno.PictureBox1.Visible);
 
                 okno.extra_Button3.PerformClick();
@@ -174,9 +173,9 @@ namespace telviza.Tests
             nactiBanku();
             Assert.Equal(6, temata.Length);
             Assert.Equal("Stanovy VSP", temata[5]);
-            Assert.Equal(10, odpovedi[0].Length);
-            Assert.Equal("Jaká ryba je na obrázku? Má velkou vlajkovitou hřbetní ploutev.", odpovedi[0][4]);
-            Assert.Equal(new[] { "jelec tloušť", "lipan podhorní", "karas obecný" }, r2[0][4]);
+            Assert.Equal(10, otazkyBanky[0].Length);
+            Assert.Equal("Jaká ryba je na obrázku? Má velkou vlajkovitou hřbetní ploutev.", otazkyBanky[0][4]);
+            Assert.Equal(new[] { "jelec tloušť", "lipan podhorní", "karas obecný" }, odpovediBanky[0][4]);
             Assert.Equal("b", spravne[0][4]);
             Assert.Equal("lipan", obrazky[0][4]);
             Assert.Equal("", obrazky[0][3]);
