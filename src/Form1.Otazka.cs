@@ -12,19 +12,19 @@ namespace telviza
             int radek;
             int sirkaObrazku = 0;
             int vyskaObrazku = 0;
-            System.Drawing.Image velikostObrazku;
+            System.Drawing.Image obrazekOtazky;
             
             //##################################################################################
             //OBRÁZEK VE 3. SLOUPCI
             if (StringType.StrCmp(obrazek, "", false) != 0) {
-                velikostObrazku = System.Drawing.Image.FromFile("obrazky/" + obrazek + ".jpg");
-                sirkaObrazku = (int)Math.Round(velikostObrazku.Width / 2d);
-                vyskaObrazku = (int)Math.Round(velikostObrazku.Height / 2d);
+                obrazekOtazky = System.Drawing.Image.FromFile("obrazky/" + obrazek + ".jpg");
+                sirkaObrazku = (int)Math.Round(obrazekOtazky.Width / 2d);
+                vyskaObrazku = (int)Math.Round(obrazekOtazky.Height / 2d);
                 PictureBox_2.Left = Module1.gbSirka - sirkaObrazku - Module1.okrajP - Module1.sirkaPictureBox_1 - 16;
                 PictureBox_2.Top = 0;
                 PictureBox_2.Width = sirkaObrazku;
                 PictureBox_2.Height = vyskaObrazku;
-                PictureBox_2.Image = velikostObrazku;
+                PictureBox_2.Image = obrazekOtazky;
                 PictureBox_2.SizeMode = PictureBoxSizeMode.StretchImage;
                 PictureBox_2.Tag = "obrazky/" + obrazek + ".jpg";
                 PictureBox_2.Visible = true;
@@ -192,26 +192,26 @@ namespace telviza
         }
         public int pocetRadkuLabel(int maxSirka, Label prvek, string retezec) {
             int radek = 1;
-            int pom = Strings.InStr(1, retezec, "\r\n", CompareMethod.Text);
+            int pozice = Strings.InStr(1, retezec, "\r\n", CompareMethod.Text);
             int posledniMezera;
-            while (pom != 0) {
+            while (pozice != 0) {
                 radek++;
-                pom = Strings.InStr(pom + 2, retezec, "\r\n", CompareMethod.Text);
+                pozice = Strings.InStr(pozice + 2, retezec, "\r\n", CompareMethod.Text);
             }
 
             posledniMezera = 1;
-            pom = Strings.InStr(1, retezec, " ", CompareMethod.Text);
-            while (pom != 0) {
-                prvek.Text = Strings.Mid(retezec, 1, pom);
+            pozice = Strings.InStr(1, retezec, " ", CompareMethod.Text);
+            while (pozice != 0) {
+                prvek.Text = Strings.Mid(retezec, 1, pozice);
                 if (prvek.PreferredWidth >= maxSirka) {
                     radek++;
                     // slovo širší než sloupec začíná řádek: řádek končí až za ním
-                    if (posledniMezera == 0) posledniMezera = pom;
+                    if (posledniMezera == 0) posledniMezera = pozice;
                     retezec = Strings.Mid(retezec, posledniMezera + 1);
-                    pom = 0;
+                    pozice = 0;
                 }
-                posledniMezera = pom;
-                pom = Strings.InStr(pom + 1, retezec, " ", CompareMethod.Text);
+                posledniMezera = pozice;
+                pozice = Strings.InStr(pozice + 1, retezec, " ", CompareMethod.Text);
             }
             prvek.Text = retezec;
             if (prvek.PreferredWidth >= maxSirka) {
