@@ -25,8 +25,6 @@ internal sealed class Module2 {
             pd.PrintPage += pd_PrintPage;
             pd.EndPrint += pd_EndPrint;
             
-            System.Drawing.Printing.PageSettings ps = new System.Drawing.Printing.PageSettings();
-
             System.Windows.Forms.PrintPreviewDialog dlg = new System.Windows.Forms.PrintPreviewDialog();
             dlg.Document = pd;
             // Mono's preview dialog leaves its print button (Tag 0) empty: the button prints the document here
@@ -84,7 +82,7 @@ internal sealed class Module2 {
             int panelBottom = 0;
             string text = null;
 
-            bool  vypisUzavreno = false;
+            bool  vypisZahajen = false;
      
             bool booShowBlok = false;
             bool booShowPanel = false;
@@ -92,15 +90,15 @@ internal sealed class Module2 {
             bool visible = false;
             bool dalsiStrana = false;
 
-            int uhelX = 0;
-            int uhelY = 0;
+            int panelX = 0;
+            int panelY = 0;
 
             float cFontFSize = 0;
             string cFontFName = null;
             string objType = null;
             string stringTag = null;
 
-            int idfm = 0;
+            int souborFormulare = 0;
             string inputStr = null;
             string inputStr2 = null;
             string inputStr3 = null;
@@ -190,15 +188,15 @@ internal sealed class Module2 {
             if (Module1.tiskFormulare == "osvedceni" | Module1.tiskFormulare == "protokol")
         {
           // The data file is read strictly in sequence across the following blocks and stays open
-          // until line 343. The order is: organiser name, address, two address lines printed in
-          // reverse order, IČ, title, first name, surname, birth date, birth place, residence,
-          // place of issue. Any change to the order breaks every later field.
-          idfm = Microsoft.VisualBasic.FileSystem.FreeFile();
-          Microsoft.VisualBasic.FileSystem.FileOpen(idfm, Module1.tiskFormulareFile, Microsoft.VisualBasic.OpenMode.Input, Microsoft.VisualBasic.OpenAccess.Default
+          // until the date of issue is printed. The order is: organiser name, address, two address
+          // lines printed in reverse order, IČ, title, first name, surname, birth date, birth place,
+          // residence, place of issue. Any change to the order breaks every later field.
+          souborFormulare = Microsoft.VisualBasic.FileSystem.FreeFile();
+          Microsoft.VisualBasic.FileSystem.FileOpen(souborFormulare, Module1.tiskFormulareFile, Microsoft.VisualBasic.OpenMode.Input, Microsoft.VisualBasic.OpenAccess.Default
               , Microsoft.VisualBasic.OpenShare.Default, -1);
 
             ev.Graphics.DrawString("Název pořadatele:", drawFont1, drawBrush, drawRect, new System.Drawing.StringFormat());
-            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
+            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
 
             drawRect.X = leftMargin + 130;
             // Values use a larger bold font and are lifted by lineSpacing so they sit level with
@@ -210,7 +208,7 @@ internal sealed class Module2 {
             drawRect.Y = drawRect.Y + Module1.vyskaRadek* 2;
 
             ev.Graphics.DrawString("Adresa:", drawFont1, drawBrush, drawRect, new System.Drawing.StringFormat());
-            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
+            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
 
             drawRect.X = leftMargin + 60;
             drawRect.Y = drawRect.Y - lineSpacing;
@@ -218,8 +216,8 @@ internal sealed class Module2 {
             drawRect.Y = drawRect.Y + lineSpacing;
 
             // The second line read is printed first, followed by the first.
-            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
-            inputStr2 = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
+            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
+            inputStr2 = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
             drawRect.Y = drawRect.Y + Module1.vyskaRadek* 2;
             drawRect.Y = drawRect.Y - lineSpacing;
             ev.Graphics.DrawString(inputStr2 + " " + inputStr, drawFont5, drawBrush, drawRect, new System.Drawing.StringFormat());
@@ -229,7 +227,7 @@ internal sealed class Module2 {
             drawRect.Y = drawRect.Y + Module1.vyskaRadek* 2;
 
             ev.Graphics.DrawString("IČ:", drawFont1, drawBrush, drawRect, new System.Drawing.StringFormat());
-            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
+            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
 
 
             drawRect.X = leftMargin + 30;
@@ -264,9 +262,9 @@ internal sealed class Module2 {
             drawRect.X = leftMargin;
             drawRect.Y = drawRect.Y + Module1.vyskaRadek* 4;
             ev.Graphics.DrawString("Titul, jméno, příjmení:", drawFont1, drawBrush, drawRect, new System.Drawing.StringFormat());
-            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
-            inputStr2 = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
-            inputStr3 = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
+            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
+            inputStr2 = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
+            inputStr3 = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
 
             drawRect.X = leftMargin + 155;
             drawRect.Y = drawRect.Y - lineSpacing;
@@ -276,9 +274,9 @@ internal sealed class Module2 {
 
             // These three lines are read for both forms. They are used further down as birth date,
             // birth place and residence.
-            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
-            inputStr2 = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
-            inputStr3 = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
+            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
+            inputStr2 = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
+            inputStr3 = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
       }
             
       //doplňující údaje pro osvědčení podle datových listů uchazečů
@@ -354,23 +352,19 @@ internal sealed class Module2 {
             drawRect.X = leftMargin;
             drawRect.Y = drawRect.Y + Module1.vyskaRadek* 4;
             ev.Graphics.DrawString("V                                                                           dne:", drawFont1, drawBrush, drawRect, new System.Drawing.StringFormat());
-            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(idfm);
+            inputStr = Microsoft.VisualBasic.FileSystem.LineInput(souborFormulare);
 
             drawRect.X = leftMargin + 20;
             drawRect.Y = drawRect.Y - lineSpacing;
             ev.Graphics.DrawString(inputStr, drawFont5, drawBrush, drawRect, new System.Drawing.StringFormat());
 
-            // datum vystaveni
-            {
-                // The date of issue is today's date, converted to text with the current culture.
-                var withBlock = System.DateTime.Today;
-                inputStr = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(withBlock);
-            }
+            // datum vystaveni: dnešní datum jako text podle nastavené kultury
+            inputStr = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(System.DateTime.Today);
             drawRect.X = leftMargin + 355;
             ev.Graphics.DrawString(inputStr, drawFont5, drawBrush, drawRect, new System.Drawing.StringFormat());
 
             drawRect.Y = drawRect.Y + lineSpacing;
-            Microsoft.VisualBasic.FileSystem.FileClose(idfm);
+            Microsoft.VisualBasic.FileSystem.FileClose(souborFormulare);
       }
 
 
@@ -390,16 +384,16 @@ internal sealed class Module2 {
             {
             //смотрим что нужно печатать
             
-            int idf = Microsoft.VisualBasic.FileSystem.FreeFile();
+            int souborTisku = Microsoft.VisualBasic.FileSystem.FreeFile();
             // The form description is read from the beginning on every page, and topPage decides
             // what is printed.
-            Microsoft.VisualBasic.FileSystem.FileOpen(idf, Module1.tiskFile, Microsoft.VisualBasic.OpenMode.Input, Microsoft.VisualBasic.OpenAccess.Default
+            Microsoft.VisualBasic.FileSystem.FileOpen(souborTisku, Module1.tiskFile, Microsoft.VisualBasic.OpenMode.Input, Microsoft.VisualBasic.OpenAccess.Default
                 , Microsoft.VisualBasic.OpenShare.Default, -1);
 
             //пока не конец файла и не конец страницы
-            while (!dalsiStrana && !Microsoft.VisualBasic.FileSystem.EOF(idf)) {
+            while (!dalsiStrana && !Microsoft.VisualBasic.FileSystem.EOF(souborTisku)) {
                 //читаем строку из файла
-                inputStr = Microsoft.VisualBasic.FileSystem.LineInput(idf);
+                inputStr = Microsoft.VisualBasic.FileSystem.LineInput(souborTisku);
                                 
                 // InStr and Mid are 1-based. For "[Text]Ahoj", lBrace is 1 and rBrace is 6, so
                 // outStr is "Text" and outVal is "Ahoj".
@@ -437,7 +431,7 @@ internal sealed class Module2 {
                             //для Panel
                             if (booShowPanel)
                             {
-                                uhelX = Conversions.ToInteger(outVal);
+                                panelX = Conversions.ToInteger(outVal);
                             }
                                                   
 
@@ -445,8 +439,8 @@ internal sealed class Module2 {
                             if (booShowControl)
                             {
                                 // Inside a block, control X is taken relative to the last panel X
-                                // stored in uhelX; outside a block it is absolute.
-                                left = (int)Math.Round((booShowBlok ? uhelX : 0) + Conversions.ToDouble(outVal));
+                                // stored in panelX; outside a block it is absolute.
+                                left = (int)Math.Round((booShowBlok ? panelX : 0) + Conversions.ToDouble(outVal));
                             }
                                                      
                     
@@ -465,17 +459,17 @@ internal sealed class Module2 {
                             {
                                 // The panel Y is shifted down by top2 so form content starts below
                                 // the header drawn on this page.
-                                uhelY = (int)Math.Round(top2 + Conversions.ToDouble(outVal));
+                                panelY = (int)Math.Round(top2 + Conversions.ToDouble(outVal));
                                     
                                 //если панель ниже уже напечатанной части
-                                if (uhelY >= topPage)
+                                if (panelY >= topPage)
                                 {
                                     // Once anything at or below topPage has been seen, every later
                                     // visible control on this pass is drawn. The flag is never
                                     // cleared within a page, so elements earlier in the file than
                                     // the current page start are skipped while they are read
                                     // again.
-                                    vypisUzavreno = true;
+                                    vypisZahajen = true;
                                 }
                             }
                                     
@@ -488,7 +482,7 @@ internal sealed class Module2 {
                                     // Inside a block, control Y is relative to its panel's shifted
                                     // Y. Outside a block, it is shifted by top2, the space taken
                                     // by the printed header.
-                                    top = (int)Math.Round(uhelY + Conversions.ToDouble(outVal));
+                                    top = (int)Math.Round(panelY + Conversions.ToDouble(outVal));
 
                                 //если нет blocku
                                 } else
@@ -497,7 +491,7 @@ internal sealed class Module2 {
                                     //если Control ниже уже напечатанной части
                                     if (top >= topPage)
                                     {
-                                        vypisUzavreno = true;
+                                        vypisZahajen = true;
                                     }
                                 }
                             }
@@ -528,19 +522,19 @@ internal sealed class Module2 {
                                 // A panel whose bottom, measured from the top of the current page
                                 // plus one row height, exceeds the printable height ends this
                                 // page. The next page starts at this panel, because topPage
-                                // becomes its form Y. Example: uhelY 900, topPage 0, heightRow2 16
+                                // becomes its form Y. Example: panelY 900, topPage 0, heightRow2 16
                                 // gives 916; against a height of 900 that starts a new page with
                                 // topPage 900 - top2. The break here only leaves the switch; the
                                 // while loop then stops on dalsiStrana. A panel that already starts
                                 // the page is taller than any page: it is printed here, cut off.
-                                panelBottom = (int)Math.Round(uhelY + Conversions.ToDouble(outVal) - topPage + heightRow2);
+                                panelBottom = (int)Math.Round(panelY + Conversions.ToDouble(outVal) - topPage + heightRow2);
                                     
                                 //если  vysledna stranka je vetsi чем max.format
-                                if (panelBottom > maxHight & uhelY > topPage)
+                                if (panelBottom > maxHight & panelY > topPage)
                                 {
                                         
                                     //следующая страница начнется с этой панели
-                                    topPage = uhelY - top2;
+                                    topPage = panelY - top2;
                                     dalsiStrana = true;
                                     break;
                                 }
@@ -588,8 +582,7 @@ internal sealed class Module2 {
                         case "ForeColor":
                             //barva textu
 
-                        string outValColor = outVal;
-                            switch (outValColor)
+                            switch (outVal)
                             {
                                 case "Black":
                                     drawBrush = System.Drawing.Brushes.Black;
@@ -632,8 +625,7 @@ internal sealed class Module2 {
                         case "TextAlign":
                             //выравнивание текста
 
-                            string outValTextAlign = outVal;
-                            switch (outValTextAlign)
+                            switch (outVal)
                             {
                                 case "TopLeft":
                                     format.Alignment = System.Drawing.StringAlignment.Near;
@@ -656,12 +648,12 @@ internal sealed class Module2 {
                             booShowControl = false;
 
                             //если видимый Control и на этой странице
-                            if (visible & vypisUzavreno)
+                            if (visible & vypisZahajen)
                             {
 
                                 //определам тип объекта
-                        string conName;
-                        conName = "";
+                        string souborObrazku;
+                        souborObrazku = "";
                         switch (objType)
                         {
                             //->Picturebox
@@ -671,9 +663,9 @@ internal sealed class Module2 {
                                 {
 
                                     //путь к файлу картинки
-                                    conName = stringTag;
+                                    souborObrazku = stringTag;
                                     //нарисовать и вывести ее
-                                    using (System.Drawing.Image obrazek = System.Drawing.Image.FromFile(conName))
+                                    using (System.Drawing.Image obrazek = System.Drawing.Image.FromFile(souborObrazku))
                                     ev.Graphics.DrawImage(obrazek, leftMargin + left - left2, topMargin + heightRow + top - topPage, width2, height2);
                                 }
 
@@ -682,14 +674,14 @@ internal sealed class Module2 {
                                 //obrazek zaskrtnuteho nebo prazdneho buttonu
                                 if (radioButtonChecked)
                                 {
-                                    conName = "radiobutton_checked.bmp";
+                                    souborObrazku = "radiobutton_checked.bmp";
                                 } else
                                 {
-                                    conName = "radiobutton_unchecked.bmp";
+                                    souborObrazku = "radiobutton_unchecked.bmp";
                                 }
                                 // The images are loaded by file name relative to the working
                                 // directory and drawn unscaled, 2 units lower than a text control.
-                                using (System.Drawing.Image obrazek = System.Drawing.Image.FromFile(conName))
+                                using (System.Drawing.Image obrazek = System.Drawing.Image.FromFile(souborObrazku))
                                 ev.Graphics.DrawImageUnscaled(obrazek, (int)Math.Round((float)(leftMargin + left - left2)), (int)Math.Round((float)(topMargin + heightRow + top - topPage + 2)));
 
                                 break;
@@ -719,7 +711,7 @@ internal sealed class Module2 {
 
             // Not being at end of file here means the loop stopped on dalsiStrana, so another page
             // follows. The file is reopened and reread from the start on that page.
-            if (!Microsoft.VisualBasic.FileSystem.EOF(idf))
+            if (!Microsoft.VisualBasic.FileSystem.EOF(souborTisku))
             { 
                 ev.HasMorePages = true;
             }
@@ -728,7 +720,7 @@ internal sealed class Module2 {
                 ev.HasMorePages = false;
             }
 
-            Microsoft.VisualBasic.FileSystem.FileClose(idf);
+            Microsoft.VisualBasic.FileSystem.FileClose(souborTisku);
             } else
             { 
                 ev.HasMorePages = false;
