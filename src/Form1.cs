@@ -309,7 +309,7 @@ namespace telviza
 
 									// done
 									poziceY = poziceY + Module1.vyskaButton + Module1.vyskaRadek;
-									extra_Button7.Location = new Point((int)Math.Round((double)Module1.gbSirka / 2d - Module1.sirkaButton / 2d), poziceY);
+									extra_Button7.Location = new Point((int)Math.Round(Module1.gbSirka / 2d - Module1.sirkaButton / 2d), poziceY);
 									poziceY = poziceY + Module1.vyskaButton;
 
 								}

@@ -682,7 +682,7 @@ internal sealed class Module2 {
                                 // The images are loaded by file name relative to the working
                                 // directory and drawn unscaled, 2 units lower than a text control.
                                 using (System.Drawing.Image obrazek = System.Drawing.Image.FromFile(souborObrazku))
-                                ev.Graphics.DrawImageUnscaled(obrazek, (int)Math.Round((float)(leftMargin + left - left2)), (int)Math.Round((float)(topMargin + heightRow + top - topPage + 2)));
+                                ev.Graphics.DrawImageUnscaled(obrazek, (int)Math.Round(leftMargin + left - left2), (int)Math.Round(topMargin + heightRow + top - topPage + 2));
 
                                 break;
                             default:
